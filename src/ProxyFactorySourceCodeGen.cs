@@ -1,0 +1,276 @@
+using System;
+using System.CodeDom.Compiler;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using MathWorks.MATLAB.ProductionServer.Client.DynamicProxy;
+
+namespace MathWorks.MATLAB.ProductionServer.Client {
+    internal class ProxyFactorySourceCodeGen {
+
+        /// <summary>
+        /// This builds a class that implements interface T by emitting C# source, compiling it in
+        /// memory, and creating an instance that routes every method call to the handler.
+        /// </summary>
+        public static T CreateProxy<T>(IProxyInvocationHandler handler) {
+          
+            Type proxyClass = typeof(T);
+            string proxyClassName = proxyClass.Name + "Proxy";
+            
+            Assembly assembly = proxyClass.Assembly;
+            CompilerParameters compilerParameters = new CompilerParameters();
+            // The generated code refers to types in both this library and the interface's
+            // assembly, so both must be referenced.
+            compilerParameters.ReferencedAssemblies.Add(Assembly.GetExecutingAssembly().Location);
+            compilerParameters.ReferencedAssemblies.Add(assembly.Location);
+
+            AssemblyName[] referenceAssemblyNames = assembly.GetReferencedAssemblies();
+            foreach (AssemblyName item in referenceAssemblyNames) {
+
+                // Loading each referenced assembly makes its Location available, so that types the
+                // interface's signatures use can compile. Assembly.Load throws if an assembly
+                // cannot be found.
+                Assembly asm = Assembly.Load(item);
+                if(!compilerParameters.ReferencedAssemblies.Contains(asm.Location))
+                {
+                  compilerParameters.ReferencedAssemblies.Add(asm.Location);
+                }
+            }
+            
+            compilerParameters.GenerateInMemory = true;
+
+            string src = CreateProxyClassSource(proxyClass, proxyClassName);
+        
+            // The source is written out only when PROXY_CLASS_SRC_DIR names a folder that exists.
+            // Otherwise nothing is written.
+            WriteToDisk(src, proxyClassName+".cs");
+
+            CodeDomProvider compiler = CodeDomProvider.CreateProvider("C#");
+            CompilerResults results = compiler.CompileAssemblyFromSource(compilerParameters, src);
+
+            if (results.Errors.HasErrors) {
+                String errorString = "";
+                errorString = results.Errors.Count.ToString() + " Errors:";
+                for (int x = 0; x < results.Errors.Count; x++) {
+                    errorString = errorString + "\r\nLine: "
+                                + results.Errors[x].Line.ToString() + " - "
+                                + results.Errors[x].ErrorText;
+                }
+                throw new System.ApplicationException("Failed to compile the proxy implementation of interface, " + 
+                    CorrectInterfaceName(proxyClass.FullName) + 
+                    " , with following error : " + "\n" + errorString);
+            }
+
+            Assembly compiledAssembly = results.CompiledAssembly;
+            // The proxy class is emitted without a namespace, so its simple name is enough to look
+            // it up.
+            Type netProxyClass = compiledAssembly.GetType(proxyClassName);
+            return (T)Activator.CreateInstance(netProxyClass, new object[]{handler});
+        }
+
+        private static string CorrectInterfaceName(string name)
+        {
+          // Nested type names use '+' in FullName, which C# cannot parse, so it becomes '.'. For
+          // example, "Outer+IFoo" becomes "Outer.IFoo".
+          return Regex.Replace(name,@"\+",".");
+        }
+
+        private static void WriteToDisk(string srcCode, string fileName)
+        {
+          string val = Environment.GetEnvironmentVariable("PROXY_CLASS_SRC_DIR");
+
+          if(val != null && Directory.Exists(val))
+          {
+            File.WriteAllText(Path.Combine(val,fileName),srcCode);
+          }
+        }
+
+        private static string CreateProxyClassSource(Type t, string proxyClassName) {
+
+            string interfaceName = CorrectInterfaceName(t.FullName);
+
+            StringWriter sw = new StringWriter();
+            IndentedTextWriter tw = new IndentedTextWriter(sw, "    ");
+
+            tw.Indent = 0;
+            tw.WriteLine("using System;");
+            tw.WriteLine("using System.Reflection;");
+            tw.WriteLine("using MathWorks.MATLAB.ProductionServer.Client;");
+            tw.WriteLine("using MathWorks.MATLAB.ProductionServer.Client.DynamicProxy;");
+            tw.WriteLine();
+            tw.WriteLine("public class " + proxyClassName + " : " + interfaceName);
+
+            tw.WriteLine("{");
+            tw.Indent++;
+
+            tw.WriteLine("private IProxyInvocationHandler handler;");
+            tw.WriteLine("private static MethodInfo[] interfaceMethods;");
+            tw.WriteLine();
+
+            // Load all methods of the interface at once
+            tw.WriteLine("static " + proxyClassName + "()");
+            tw.WriteLine("{");
+            tw.Indent++;
+            // This array and the generator's mInfoArr both come from GetMethods on the same type,
+            // and the emitted interfaceMethods[i] relies on both having the same order.
+            tw.WriteLine("interfaceMethods = typeof(" + interfaceName + ").GetMethods();");
+            tw.Indent--;
+            tw.WriteLine("}");
+            tw.WriteLine();
+
+            // Create Constructor
+            tw.WriteLine("public " + proxyClassName +
+                "(IProxyInvocationHandler handler)");
+            tw.WriteLine("{");
+            tw.Indent++;
+            tw.WriteLine("this.handler = handler;");
+            tw.Indent--;
+            tw.WriteLine("}");
+            tw.WriteLine();
+
+            // Generate all method implementations
+            MethodInfo[] mInfoArr = t.GetMethods();
+
+            for (int runner = 0; runner < mInfoArr.Length; runner++) {
+                // Create actual methods
+                MethodInfo mInfo = mInfoArr[runner];               
+                
+                tw.WriteLine(GetMethodSignature(mInfo));
+                tw.WriteLine("{");
+                tw.Indent++;
+
+                // Start of method implementation
+                ParameterInfo[] paramArr = mInfo.GetParameters();
+
+                // Out parameters are sent as null because they cannot be read before they are
+                // assigned.
+                tw.WriteLine("object[] paramsArr = new object[]{ " + 
+                    GetMethodParameterNames(mInfo) + "};");
+                
+                if(mInfo.ReturnType==typeof(void)){
+                  tw.WriteLine("handler.Invoke(this, interfaceMethods[" + runner +"], paramsArr);");
+                }else{
+                  tw.WriteLine(mInfo.ReturnType.FullName + " retVal = (" + mInfo.ReturnType.FullName +
+                     ")handler.Invoke(this, interfaceMethods[" + runner +
+                    "], paramsArr);");
+                }
+
+                for (int pRunner = 0; pRunner < paramArr.Length; pRunner++) {
+                    // assign only those parameters that have a ref or out
+                    // attribute
+                    if (paramArr[pRunner].ParameterType.IsByRef) {
+                        // After the call, ref and out arguments are copied back from paramsArr,
+                        // which the dispatcher fills with the results.
+                        tw.WriteLine(paramArr[pRunner].Name + " = (" + 
+                                paramArr[pRunner].ParameterType.GetElementType().FullName + 
+                                ")paramsArr[" + 
+                                pRunner + "];");
+                    }
+                }
+
+                if(mInfo.ReturnType != typeof(void)){
+                  tw.WriteLine("return retVal;");
+                }
+                // End of method implementation
+                tw.Indent--;
+                tw.WriteLine("}");
+                tw.WriteLine();
+            }
+
+            tw.Indent--;
+            tw.WriteLine("}");
+
+            return sw.ToString();
+        }
+
+        private static string GetMethodParameterNames(MethodInfo mInfo) {
+            StringBuilder param = new StringBuilder();
+            ParameterInfo[] pArr = mInfo.GetParameters();
+
+            for (int runner = 0; runner < pArr.Length; runner++) {
+                // Only the exact Out flag matches here, so an out parameter that also carries
+                // other flags is passed by name.
+                if (pArr[runner].Attributes == ParameterAttributes.Out) {
+                    param.Append("null");
+                } else {
+                    param.Append(pArr[runner].Name);
+                }
+
+                if (runner < pArr.Length - 1) {
+                    param.Append(",");
+                }
+            }
+            return param.ToString();
+        }
+
+        private static string GetMethodSignature(MethodInfo mInfo) {
+            StringBuilder methodInfo = new StringBuilder();
+            // FullName is used so that types from other namespaces compile without extra using
+            // directives.
+            string returnType=mInfo.ReturnType.FullName;
+
+            if(mInfo.ReturnType==typeof(void)){
+              returnType="void";
+            }
+
+            methodInfo.Append("public " + returnType + " " + 
+                mInfo.Name + "(");
+
+            ParameterInfo[] parameters = mInfo.GetParameters();
+
+            for (int runner = 0; runner < parameters.Length; runner++) {                
+                ParameterInfo paramInfo = parameters[runner];                
+                methodInfo.Append(GetParameterAttributeString(paramInfo));                
+                methodInfo.Append(" ");
+
+                // for ref/out parameters we need to pick the inner type
+                // i.e for "ref object paramName", the actual type is object, whereas the
+                // outer one is reference
+                if (paramInfo.ParameterType.IsByRef) {
+                    methodInfo.Append(paramInfo.ParameterType.GetElementType().FullName);
+                } else {
+                    methodInfo.Append(paramInfo.ParameterType.FullName);
+                }
+
+                methodInfo.Append(" ");
+                methodInfo.Append(paramInfo.Name);
+
+                if (runner < parameters.Length - 1) {
+                    methodInfo.Append(",");
+                }
+
+            }
+
+            methodInfo.Append(")");
+            return methodInfo.ToString();
+        }
+
+        private static string GetParameterAttributeString(ParameterInfo pInfo) {
+            string attrStr = "";
+            ParameterAttributes attrs = pInfo.Attributes;            
+
+            // The params check comes before the by-ref check; a params array is never by-ref.
+            if (Attribute.IsDefined(pInfo, typeof(ParamArrayAttribute))) {
+                attrStr = "params";      
+            }else if (pInfo.ParameterType.IsByRef) {
+                if (pInfo.Attributes == ParameterAttributes.Out) {
+                    attrStr = "out";              
+                } else {
+                    attrStr = "ref";             
+                }
+            }else{
+              //Non out/ref parameters
+              varargoutAttribute[] varargout = 
+                (varargoutAttribute[])pInfo.GetCustomAttributes(typeof(varargoutAttribute), true);
+            
+              if(varargout.Length!=0){
+                // The attribute is copied onto the generated parameter so that dispatchers
+                // inspecting the proxy parameter still see it.
+                attrStr = "[varargout]";
+              }
+            }
+            return attrStr;
+        }
+    }
+}
