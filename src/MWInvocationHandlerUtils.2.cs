@@ -5,7 +5,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
 
     using MathWorks.MATLAB.ProductionServer.Client.Protodata;
 
-    internal class MWInvocationHandlerUtils {
+    internal partial class MWInvocationHandlerUtils {
 
         /// <summary>
         /// This is the day offset between the MATLAB serial date and the .NET OLE date, 693960

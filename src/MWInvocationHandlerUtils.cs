@@ -7,9 +7,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
     /// Subtracted from a date number before it is passed to DateTime.FromOADate. See
     /// NetDataExtractor.ToDateTime.
     /// </summary>
-    class MWInvocationHandlerUtils
+    partial class MWInvocationHandlerUtils
     {
-        /// <summary> Offset value for DateTime</summary>
-        internal const int nBias = 693960;
     }
 }
