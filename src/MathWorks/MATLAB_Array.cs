@@ -12,11 +12,28 @@ namespace MathWorks {
             /// </summary>
             public static partial class Types {
               public sealed partial class Int16 : Google.ProtocolBuffers.GeneratedMessage<Int16, Int16.Builder> {
+                private static readonly Int16 defaultInstance;
+                public static Int16 DefaultInstance {
+                  get { return defaultInstance; }
+                }
+
+                public override Int16 DefaultInstanceForType {
+                  get { return defaultInstance; }
+                }
+
+                protected override Int16 ThisMessage {
+                  get { return this; }
+                }
+
+                public static Google.ProtocolBuffers.Descriptors.MessageDescriptor Descriptor {
+                  get { return global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLABArray.internal__static_MATLAB_Array_Int16__Descriptor; }
+                }
+
                 protected override Google.ProtocolBuffers.FieldAccess.FieldAccessorTable<Int16, Int16.Builder> InternalFieldAccessors {
                   get { return global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLABArray.internal__static_MATLAB_Array_Int16__FieldAccessorTable; }
                 }
 
-
+                public const int ElementsFieldNumber = 1;
                 private Google.ProtocolBuffers.Collections.PopsicleList<int> elements_ = new Google.ProtocolBuffers.Collections.PopsicleList<int>();
                 public System.Collections.Generic.IList<int> ElementsList {
                   // This is a read-only view, so callers cannot change a built message. The
@@ -29,7 +46,9 @@ namespace MathWorks {
                 public int GetElements(int index) {
                   return elements_[index];
                 }
+                private int elementsMemoizedSerializedSize;
 
+                public const int ImagElementsFieldNumber = 2;
                 private Google.ProtocolBuffers.Collections.PopsicleList<int> imagElements_ = new Google.ProtocolBuffers.Collections.PopsicleList<int>();
                 public System.Collections.Generic.IList<int> ImagElementsList {
                   get { return Google.ProtocolBuffers.Collections.Lists.AsReadOnly(imagElements_); }
@@ -40,7 +59,7 @@ namespace MathWorks {
                 public int GetImagElements(int index) {
                   return imagElements_[index];
                 }
-
+                private int imagElementsMemoizedSerializedSize;
 
                 /// <summary>
                 /// There are no required fields, so a message is always initialized and BuildParsed

@@ -57,6 +57,310 @@ namespace MathWorks.MATLAB.ProductionServer.Client.Protodata {
     }
     #endregion
   }
+
+  public sealed partial class HTTP_Error_Info : pb::GeneratedMessage<HTTP_Error_Info, HTTP_Error_Info.Builder> {
+    private static readonly HTTP_Error_Info defaultInstance = new Builder().BuildPartial();
+    public static HTTP_Error_Info DefaultInstance {
+      get { return defaultInstance; }
+    }
+
+    public override HTTP_Error_Info DefaultInstanceForType {
+      get { return defaultInstance; }
+    }
+
+    protected override HTTP_Error_Info ThisMessage {
+      get { return this; }
+    }
+
+    public static pbd::MessageDescriptor Descriptor {
+      get { return HTTPErrorInfo.internal__static_HTTP_Error_Info__Descriptor; }
+    }
+
+    protected override pb::FieldAccess.FieldAccessorTable<HTTP_Error_Info, HTTP_Error_Info.Builder> InternalFieldAccessors {
+      get { return HTTPErrorInfo.internal__static_HTTP_Error_Info__FieldAccessorTable; }
+    }
+
+    public const int HttpCodeFieldNumber = 1;
+    private bool hasHttpCode;
+    private uint httpCode_ = 0;
+    public bool HasHttpCode {
+      get { return hasHttpCode; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint HttpCode {
+      get { return httpCode_; }
+    }
+
+    public const int HttpMessageFieldNumber = 2;
+    private bool hasHttpMessage;
+    private string httpMessage_ = "";
+    public bool HasHttpMessage {
+      get { return hasHttpMessage; }
+    }
+    public string HttpMessage {
+      get { return httpMessage_; }
+    }
+
+    public const int HttpBodyFieldNumber = 3;
+    private bool hasHttpBody;
+    private string httpBody_ = "";
+    public bool HasHttpBody {
+      get { return hasHttpBody; }
+    }
+    public string HttpBody {
+      get { return httpBody_; }
+    }
+
+    public override bool IsInitialized {
+      get {
+        if (!hasHttpCode) return false;
+        if (!hasHttpMessage) return false;
+        return true;
+      }
+    }
+
+    public override void WriteTo(pb::CodedOutputStream output) {
+      int size = SerializedSize;
+      if (HasHttpCode) {
+        output.WriteUInt32(1, HttpCode);
+      }
+      if (HasHttpMessage) {
+        output.WriteString(2, HttpMessage);
+      }
+      if (HasHttpBody) {
+        output.WriteString(3, HttpBody);
+      }
+      UnknownFields.WriteTo(output);
+    }
+
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+
+        size = 0;
+        if (HasHttpCode) {
+          size += pb::CodedOutputStream.ComputeUInt32Size(1, HttpCode);
+        }
+        if (HasHttpMessage) {
+          size += pb::CodedOutputStream.ComputeStringSize(2, HttpMessage);
+        }
+        if (HasHttpBody) {
+          size += pb::CodedOutputStream.ComputeStringSize(3, HttpBody);
+        }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+    }
+
+    public static HTTP_Error_Info ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static HTTP_Error_Info ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static HTTP_Error_Info ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static HTTP_Error_Info ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static HTTP_Error_Info ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static HTTP_Error_Info ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static HTTP_Error_Info ParseDelimitedFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+    }
+    public static HTTP_Error_Info ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static HTTP_Error_Info ParseFrom(pb::CodedInputStream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static HTTP_Error_Info ParseFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(HTTP_Error_Info prototype) {
+      return new Builder().MergeFrom(prototype);
+    }
+
+    public sealed partial class Builder : pb::GeneratedBuilder<HTTP_Error_Info, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+
+      private HTTP_Error_Info result = new HTTP_Error_Info();
+      public Builder() {}
+
+      protected override HTTP_Error_Info MessageBeingBuilt {
+        get { return result; }
+      }
+
+      public override Builder Clear() {
+        result = new HTTP_Error_Info();
+        return this;
+      }
+
+      public override Builder Clone() {
+        return new Builder().MergeFrom(result);
+      }
+
+      public override pbd::MessageDescriptor DescriptorForType {
+        get { return HTTP_Error_Info.Descriptor; }
+      }
+
+      public override HTTP_Error_Info DefaultInstanceForType {
+        get { return HTTP_Error_Info.DefaultInstance; }
+      }
+
+      public override HTTP_Error_Info BuildPartial() {
+        if (result == null) {
+          throw new global::System.InvalidOperationException("build() has already been called on this Builder");
+        }
+        HTTP_Error_Info returnMe = result;
+        result = null;
+        return returnMe;
+      }
+
+      public override Builder MergeFrom(pb::IMessage other) {
+        if (other is HTTP_Error_Info) {
+          return MergeFrom((HTTP_Error_Info) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
+      public override Builder MergeFrom(HTTP_Error_Info other) {
+        if (other == HTTP_Error_Info.DefaultInstance) return this;
+        if (other.HasHttpCode) {
+          HttpCode = other.HttpCode;
+        }
+        if (other.HasHttpMessage) {
+          HttpMessage = other.HttpMessage;
+        }
+        if (other.HasHttpBody) {
+          HttpBody = other.HttpBody;
+        }
+        this.MergeUnknownFields(other.UnknownFields);
+        return this;
+      }
+
+      public override Builder MergeFrom(pb::CodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+
+      public override Builder MergeFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        pb::UnknownFieldSet.Builder unknownFields = null;
+        while (true) {
+          uint tag = input.ReadTag();
+          switch(tag) {
+            case 0:
+            if (unknownFields != null) {
+              this.UnknownFields = unknownFields.Build();
+            }
+            return this;
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                if (unknownFields != null) {
+                  this.UnknownFields = unknownFields.Build();
+                }
+                return this;
+              }
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag);
+              break;
+            }
+            case 8: {
+              HttpCode = input.ReadUInt32();
+              break;
+            }
+            case 18: {
+              HttpMessage = input.ReadString();
+              break;
+            }
+            case 26: {
+              HttpBody = input.ReadString();
+              break;
+            }
+          }
+        }
+      }
+
+      public bool HasHttpCode {
+        get { return result.HasHttpCode; }
+      }
+      [global::System.CLSCompliant(false)]
+      public uint HttpCode {
+        get { return result.HttpCode; }
+        set { SetHttpCode(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetHttpCode(uint value) {
+        result.hasHttpCode = true;
+        result.httpCode_ = value;
+        return this;
+      }
+      public Builder ClearHttpCode() {
+        result.hasHttpCode = false;
+        result.httpCode_ = 0;
+        return this;
+      }
+
+      public bool HasHttpMessage {
+        get { return result.HasHttpMessage; }
+      }
+      public string HttpMessage {
+        get { return result.HttpMessage; }
+        set { SetHttpMessage(value); }
+      }
+      public Builder SetHttpMessage(string value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        result.hasHttpMessage = true;
+        result.httpMessage_ = value;
+        return this;
+      }
+      public Builder ClearHttpMessage() {
+        result.hasHttpMessage = false;
+        result.httpMessage_ = "";
+        return this;
+      }
+
+      public bool HasHttpBody {
+        get { return result.HasHttpBody; }
+      }
+      public string HttpBody {
+        get { return result.HttpBody; }
+        set { SetHttpBody(value); }
+      }
+      public Builder SetHttpBody(string value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        result.hasHttpBody = true;
+        result.httpBody_ = value;
+        return this;
+      }
+      public Builder ClearHttpBody() {
+        result.hasHttpBody = false;
+        result.httpBody_ = "";
+        return this;
+      }
+    }
+
+    static HTTP_Error_Info() {
+      object.ReferenceEquals(HTTPErrorInfo.Descriptor, null);
+    }
+  }
 }
 
 #endregion Designer generated code

@@ -9,7 +9,175 @@ namespace MathWorks.MATLAB.ProductionServer.Client.Protodata {
   public sealed partial class MATLAB_Array : pb::ExtendableMessage<MATLAB_Array, MATLAB_Array.Builder> {
     public static partial class Types {
       public sealed partial class Cell : pb::GeneratedMessage<Cell, Cell.Builder> {
+        private static readonly Cell defaultInstance = new Builder().BuildPartial();
+        
+        public const int ElementsFieldNumber = 1;
+        private pbc::PopsicleList<global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array> elements_ = new pbc::PopsicleList<global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array>();
+        
+        private int memoizedSerializedSize = -1;
+
+        public static Cell DefaultInstance {
+          get { return defaultInstance; }
+        }
+
+        public override Cell DefaultInstanceForType {
+          get { return defaultInstance; }
+        }
+
+        protected override Cell ThisMessage {
+          get { return this; }
+        }
+
+        public static pbd::MessageDescriptor Descriptor {
+          get { return global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLABArray.internal__static_MATLAB_Array_Cell__Descriptor; }
+        }
+
+        protected override pb::FieldAccess.FieldAccessorTable<Cell, Cell.Builder> InternalFieldAccessors {
+          get { return global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLABArray.internal__static_MATLAB_Array_Cell__FieldAccessorTable; }
+        }
+        
+        public scg::IList<global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array> ElementsList {
+          get { return elements_; }
+        }
+        public int ElementsCount {
+          get { return elements_.Count; }
+        }
+        public global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array GetElements(int index) {
+          return elements_[index];
+        }
+        
+        public override bool IsInitialized {
+          get {
+            foreach (MATLAB_Array element in ElementsList) {
+              if (!element.IsInitialized) return false;
+            }
+            return true;
+          }
+        }
+        
+        public override void WriteTo(pb::CodedOutputStream output) {
+          int size = SerializedSize;
+          foreach (global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array element in ElementsList) {
+            output.WriteMessage(1, element);
+          }
+          UnknownFields.WriteTo(output);
+        }
+        
+        public override int SerializedSize {
+          get {
+            int size = memoizedSerializedSize;
+            if (size != -1) return size;
+            
+            size = 0;
+            foreach (global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array element in ElementsList) {
+              size += pb::CodedOutputStream.ComputeMessageSize(1, element);
+            }
+            size += UnknownFields.SerializedSize;
+            memoizedSerializedSize = size;
+            return size;
+          }
+        }
+
+        public static Cell ParseFrom(pb::ByteString data) {
+          return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+        }
+        public static Cell ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+          return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+        }
+        public static Cell ParseFrom(byte[] data) {
+          return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+        }
+        public static Cell ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+          return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+        }
+        public static Cell ParseFrom(global::System.IO.Stream input) {
+          return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+        }
+        public static Cell ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+          return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+        }
+        public static Cell ParseDelimitedFrom(global::System.IO.Stream input) {
+          return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+        }
+        public static Cell ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+          return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+        }
+        public static Cell ParseFrom(pb::CodedInputStream input) {
+          return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+        }
+        public static Cell ParseFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+        }
+        
+        public static Builder CreateBuilder() { return new Builder(); }
+        public override Builder ToBuilder() { return CreateBuilder(this); }
+        public override Builder CreateBuilderForType() { return new Builder(); }
+        public static Builder CreateBuilder(Cell prototype) {
+          return new Builder().MergeFrom(prototype);
+        }
+
+        static Cell() {
+          object.ReferenceEquals(global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLABArray.Descriptor, null);
+        }
+        
         public sealed partial class Builder : pb::GeneratedBuilder<Cell, Builder> {
+          protected override Builder ThisBuilder {
+            get { return this; }
+          }
+          
+          private Cell result = new Cell();
+          public Builder() {}
+          
+    protected override Cell MessageBeingBuilt {
+      get { return result; }
+    }
+
+    public override Builder Clear() {
+      result = new Cell();
+      return this;
+    }
+
+    public override Builder Clone() {
+      return new Builder().MergeFrom(result);
+    }
+
+    public override pbd::MessageDescriptor DescriptorForType {
+      get { return global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Cell.Descriptor; }
+    }
+
+    public override global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Cell DefaultInstanceForType {
+      get { return global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Cell.DefaultInstance; }
+    }
+
+    public override global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Cell BuildPartial() {
+      if (result == null) {
+        throw new global::System.InvalidOperationException("build() has already been called on this Builder");
+      }
+      result.elements_.MakeReadOnly();
+      global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Cell returnMe = result;
+      result = null;
+      return returnMe;
+    }
+    
+
+    public override Builder MergeFrom(pb::IMessage other) {
+      if (other is global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Cell) {
+        return MergeFrom((global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Cell) other);
+      } else {
+        base.MergeFrom(other);
+        return this;
+      }
+    }
+    
+
+    public override Builder MergeFrom(global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Cell other) {
+      if (other == global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Cell.DefaultInstance) return this;
+      if (other.elements_.Count != 0) {
+        base.AddRange(other.elements_, result.elements_);
+      }
+      this.MergeUnknownFields(other.UnknownFields);
+      return this;
+    }
 
     public override Builder MergeFrom(pb::CodedInputStream input) {
       return MergeFrom(input, pb::ExtensionRegistry.Empty);

@@ -9,7 +9,9 @@
 //------------------------------------------------------------------------------
 
 using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
 
 namespace MathWorks.MATLAB.ProductionServer.Client.Protodata {
   public static class MATLABError {
@@ -63,5 +65,669 @@ namespace MathWorks.MATLAB.ProductionServer.Client.Protodata {
     }
     #endregion
     
+  }
+
+  public sealed partial class MATLAB_Error : pb::GeneratedMessage<MATLAB_Error, MATLAB_Error.Builder> {
+    private static readonly MATLAB_Error defaultInstance = new Builder().BuildPartial();
+    public static MATLAB_Error DefaultInstance {
+      get { return defaultInstance; }
+    }
+
+    public override MATLAB_Error DefaultInstanceForType {
+      get { return defaultInstance; }
+    }
+
+    protected override MATLAB_Error ThisMessage {
+      get { return this; }
+    }
+
+    public static pbd::MessageDescriptor Descriptor {
+      get { return MATLABError.internal__static_MATLAB_Error__Descriptor; }
+    }
+
+    protected override pb::FieldAccess.FieldAccessorTable<MATLAB_Error, MATLAB_Error.Builder> InternalFieldAccessors {
+      get { return MATLABError.internal__static_MATLAB_Error__FieldAccessorTable; }
+    }
+
+    public static class Types {
+      public sealed partial class Stack_Frame : pb::GeneratedMessage<Stack_Frame, Stack_Frame.Builder> {
+        private static readonly Stack_Frame defaultInstance = new Builder().BuildPartial();
+        public static Stack_Frame DefaultInstance {
+          get { return defaultInstance; }
+        }
+
+        public override Stack_Frame DefaultInstanceForType {
+          get { return defaultInstance; }
+        }
+
+        protected override Stack_Frame ThisMessage {
+          get { return this; }
+        }
+
+        public static pbd::MessageDescriptor Descriptor {
+          get { return MATLABError.internal__static_MATLAB_Error_Stack_Frame__Descriptor; }
+        }
+
+        protected override pb::FieldAccess.FieldAccessorTable<Stack_Frame, Stack_Frame.Builder> InternalFieldAccessors {
+          get { return MATLABError.internal__static_MATLAB_Error_Stack_Frame__FieldAccessorTable; }
+        }
+
+        public const int FileFieldNumber = 1;
+        private bool hasFile;
+        private string file_ = "";
+        public bool HasFile {
+          get { return hasFile; }
+        }
+        public string File {
+          get { return file_; }
+        }
+
+        public const int NameFieldNumber = 2;
+        private bool hasName;
+        private string name_ = "";
+        public bool HasName {
+          get { return hasName; }
+        }
+        public string Name {
+          get { return name_; }
+        }
+
+        public const int LineFieldNumber = 3;
+        private bool hasLine;
+        private int line_ = 0;
+        public bool HasLine {
+          get { return hasLine; }
+        }
+        public int Line {
+          get { return line_; }
+        }
+
+        public override bool IsInitialized {
+          get {
+            if (!hasFile) return false;
+            if (!hasName) return false;
+            if (!hasLine) return false;
+            return true;
+          }
+        }
+
+        public override void WriteTo(pb::CodedOutputStream output) {
+          int size = SerializedSize;
+          if (HasFile) {
+            output.WriteString(1, File);
+          }
+          if (HasName) {
+            output.WriteString(2, Name);
+          }
+          if (HasLine) {
+            output.WriteInt32(3, Line);
+          }
+          UnknownFields.WriteTo(output);
+        }
+
+        private int memoizedSerializedSize = -1;
+        public override int SerializedSize {
+          get {
+            int size = memoizedSerializedSize;
+            if (size != -1) return size;
+
+            size = 0;
+            if (HasFile) {
+              size += pb::CodedOutputStream.ComputeStringSize(1, File);
+            }
+            if (HasName) {
+              size += pb::CodedOutputStream.ComputeStringSize(2, Name);
+            }
+            if (HasLine) {
+              size += pb::CodedOutputStream.ComputeInt32Size(3, Line);
+            }
+            size += UnknownFields.SerializedSize;
+            memoizedSerializedSize = size;
+            return size;
+          }
+        }
+
+        public static Stack_Frame ParseFrom(pb::ByteString data) {
+          return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+        }
+        public static Stack_Frame ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+          return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+        }
+        public static Stack_Frame ParseFrom(byte[] data) {
+          return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+        }
+        public static Stack_Frame ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+          return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+        }
+        public static Stack_Frame ParseFrom(global::System.IO.Stream input) {
+          return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+        }
+        public static Stack_Frame ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+          return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+        }
+        public static Stack_Frame ParseDelimitedFrom(global::System.IO.Stream input) {
+          return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+        }
+        public static Stack_Frame ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+          return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+        }
+        public static Stack_Frame ParseFrom(pb::CodedInputStream input) {
+          return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+        }
+        public static Stack_Frame ParseFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+          return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+        }
+
+        public static Builder CreateBuilder() { return new Builder(); }
+        public override Builder ToBuilder() { return CreateBuilder(this); }
+        public override Builder CreateBuilderForType() { return new Builder(); }
+        public static Builder CreateBuilder(Stack_Frame prototype) {
+          return new Builder().MergeFrom(prototype);
+        }
+
+        public sealed partial class Builder : pb::GeneratedBuilder<Stack_Frame, Builder> {
+          protected override Builder ThisBuilder {
+            get { return this; }
+          }
+
+          private Stack_Frame result = new Stack_Frame();
+          public Builder() {}
+
+          protected override Stack_Frame MessageBeingBuilt {
+            get { return result; }
+          }
+
+          public override Builder Clear() {
+            result = new Stack_Frame();
+            return this;
+          }
+
+          public override Builder Clone() {
+            return new Builder().MergeFrom(result);
+          }
+
+          public override pbd::MessageDescriptor DescriptorForType {
+            get { return MATLAB_Error.Types.Stack_Frame.Descriptor; }
+          }
+
+          public override Stack_Frame DefaultInstanceForType {
+            get { return MATLAB_Error.Types.Stack_Frame.DefaultInstance; }
+          }
+
+          public override Stack_Frame BuildPartial() {
+            if (result == null) {
+              throw new global::System.InvalidOperationException("build() has already been called on this Builder");
+            }
+            Stack_Frame returnMe = result;
+            result = null;
+            return returnMe;
+          }
+
+          public override Builder MergeFrom(pb::IMessage other) {
+            if (other is Stack_Frame) {
+              return MergeFrom((Stack_Frame) other);
+            } else {
+              base.MergeFrom(other);
+              return this;
+            }
+          }
+
+          public override Builder MergeFrom(Stack_Frame other) {
+            if (other == MATLAB_Error.Types.Stack_Frame.DefaultInstance) return this;
+            if (other.HasFile) {
+              File = other.File;
+            }
+            if (other.HasName) {
+              Name = other.Name;
+            }
+            if (other.HasLine) {
+              Line = other.Line;
+            }
+            this.MergeUnknownFields(other.UnknownFields);
+            return this;
+          }
+
+          public override Builder MergeFrom(pb::CodedInputStream input) {
+            return MergeFrom(input, pb::ExtensionRegistry.Empty);
+          }
+
+          public override Builder MergeFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+            pb::UnknownFieldSet.Builder unknownFields = null;
+            while (true) {
+              uint tag = input.ReadTag();
+              switch(tag) {
+                case 0:
+                if (unknownFields != null) {
+                  this.UnknownFields = unknownFields.Build();
+                }
+                return this;
+                default: {
+                  if (pb::WireFormat.IsEndGroupTag(tag)) {
+                    if (unknownFields != null) {
+                      this.UnknownFields = unknownFields.Build();
+                    }
+                    return this;
+                  }
+                  if (unknownFields == null) {
+                    unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                  }
+                  ParseUnknownField(input, unknownFields, extensionRegistry, tag);
+                  break;
+                }
+                case 10: {
+                  File = input.ReadString();
+                  break;
+                }
+                case 18: {
+                  Name = input.ReadString();
+                  break;
+                }
+                case 24: {
+                  Line = input.ReadInt32();
+                  break;
+                }
+              }
+            }
+          }
+
+          public bool HasFile {
+            get { return result.HasFile; }
+          }
+          public string File {
+            get { return result.File; }
+            set { SetFile(value); }
+          }
+          public Builder SetFile(string value) {
+            pb::ThrowHelper.ThrowIfNull(value, "value");
+            result.hasFile = true;
+            result.file_ = value;
+            return this;
+          }
+          public Builder ClearFile() {
+            result.hasFile = false;
+            result.file_ = "";
+            return this;
+          }
+
+          public bool HasName {
+            get { return result.HasName; }
+          }
+          public string Name {
+            get { return result.Name; }
+            set { SetName(value); }
+          }
+          public Builder SetName(string value) {
+            pb::ThrowHelper.ThrowIfNull(value, "value");
+            result.hasName = true;
+            result.name_ = value;
+            return this;
+          }
+          public Builder ClearName() {
+            result.hasName = false;
+            result.name_ = "";
+            return this;
+          }
+
+          public bool HasLine {
+            get { return result.HasLine; }
+          }
+          public int Line {
+            get { return result.Line; }
+            set { SetLine(value); }
+          }
+          public Builder SetLine(int value) {
+            result.hasLine = true;
+            result.line_ = value;
+            return this;
+          }
+          public Builder ClearLine() {
+            result.hasLine = false;
+            result.line_ = 0;
+            return this;
+          }
+        }
+
+        static Stack_Frame() {
+          object.ReferenceEquals(MATLABError.Descriptor, null);
+        }
+      }
+    }
+
+    public const int MessageFieldNumber = 1;
+    private bool hasMessage;
+    private string message_ = "";
+    public bool HasMessage {
+      get { return hasMessage; }
+    }
+    public string Message {
+      get { return message_; }
+    }
+
+    public const int IdentifierFieldNumber = 2;
+    private bool hasIdentifier;
+    private string identifier_ = "";
+    public bool HasIdentifier {
+      get { return hasIdentifier; }
+    }
+    public string Identifier {
+      get { return identifier_; }
+    }
+
+    public const int StackFieldNumber = 3;
+    private pbc::PopsicleList<MATLAB_Error.Types.Stack_Frame> stack_ = new pbc::PopsicleList<MATLAB_Error.Types.Stack_Frame>();
+    public scg::IList<MATLAB_Error.Types.Stack_Frame> StackList {
+      get { return stack_; }
+    }
+    public int StackCount {
+      get { return stack_.Count; }
+    }
+    public MATLAB_Error.Types.Stack_Frame GetStack(int index) {
+      return stack_[index];
+    }
+
+    public const int ReportFieldNumber = 4;
+    private bool hasReport;
+    private string report_ = "";
+    public bool HasReport {
+      get { return hasReport; }
+    }
+    public string Report {
+      get { return report_; }
+    }
+
+    public override bool IsInitialized {
+      get {
+        if (!hasMessage) return false;
+        foreach (MATLAB_Error.Types.Stack_Frame element in StackList) {
+          if (!element.IsInitialized) return false;
+        }
+        return true;
+      }
+    }
+
+    public override void WriteTo(pb::CodedOutputStream output) {
+      int size = SerializedSize;
+      if (HasMessage) {
+        output.WriteString(1, Message);
+      }
+      if (HasIdentifier) {
+        output.WriteString(2, Identifier);
+      }
+      foreach (MATLAB_Error.Types.Stack_Frame element in StackList) {
+        output.WriteMessage(3, element);
+      }
+      if (HasReport) {
+        output.WriteString(4, Report);
+      }
+      UnknownFields.WriteTo(output);
+    }
+
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+
+        size = 0;
+        if (HasMessage) {
+          size += pb::CodedOutputStream.ComputeStringSize(1, Message);
+        }
+        if (HasIdentifier) {
+          size += pb::CodedOutputStream.ComputeStringSize(2, Identifier);
+        }
+        foreach (MATLAB_Error.Types.Stack_Frame element in StackList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(3, element);
+        }
+        if (HasReport) {
+          size += pb::CodedOutputStream.ComputeStringSize(4, Report);
+        }
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+    }
+
+    public static MATLAB_Error ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static MATLAB_Error ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static MATLAB_Error ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static MATLAB_Error ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static MATLAB_Error ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static MATLAB_Error ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static MATLAB_Error ParseDelimitedFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+    }
+    public static MATLAB_Error ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static MATLAB_Error ParseFrom(pb::CodedInputStream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static MATLAB_Error ParseFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(MATLAB_Error prototype) {
+      return new Builder().MergeFrom(prototype);
+    }
+
+    public sealed partial class Builder : pb::GeneratedBuilder<MATLAB_Error, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+
+      private MATLAB_Error result = new MATLAB_Error();
+      public Builder() {}
+
+      protected override MATLAB_Error MessageBeingBuilt {
+        get { return result; }
+      }
+
+      public override Builder Clear() {
+        result = new MATLAB_Error();
+        return this;
+      }
+
+      public override Builder Clone() {
+        return new Builder().MergeFrom(result);
+      }
+
+      public override pbd::MessageDescriptor DescriptorForType {
+        get { return MATLAB_Error.Descriptor; }
+      }
+
+      public override MATLAB_Error DefaultInstanceForType {
+        get { return MATLAB_Error.DefaultInstance; }
+      }
+
+      public override MATLAB_Error BuildPartial() {
+        if (result == null) {
+          throw new global::System.InvalidOperationException("build() has already been called on this Builder");
+        }
+        result.stack_.MakeReadOnly();
+        MATLAB_Error returnMe = result;
+        result = null;
+        return returnMe;
+      }
+
+      public override Builder MergeFrom(pb::IMessage other) {
+        if (other is MATLAB_Error) {
+          return MergeFrom((MATLAB_Error) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
+      public override Builder MergeFrom(MATLAB_Error other) {
+        if (other == MATLAB_Error.DefaultInstance) return this;
+        if (other.HasMessage) {
+          Message = other.Message;
+        }
+        if (other.HasIdentifier) {
+          Identifier = other.Identifier;
+        }
+        if (other.stack_.Count != 0) {
+          base.AddRange(other.stack_, result.stack_);
+        }
+        if (other.HasReport) {
+          Report = other.Report;
+        }
+        this.MergeUnknownFields(other.UnknownFields);
+        return this;
+      }
+
+      public override Builder MergeFrom(pb::CodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+
+      public override Builder MergeFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        pb::UnknownFieldSet.Builder unknownFields = null;
+        while (true) {
+          uint tag = input.ReadTag();
+          switch(tag) {
+            case 0:
+            if (unknownFields != null) {
+              this.UnknownFields = unknownFields.Build();
+            }
+            return this;
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                if (unknownFields != null) {
+                  this.UnknownFields = unknownFields.Build();
+                }
+                return this;
+              }
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag);
+              break;
+            }
+            case 10: {
+              Message = input.ReadString();
+              break;
+            }
+            case 18: {
+              Identifier = input.ReadString();
+              break;
+            }
+            case 26: {
+              MATLAB_Error.Types.Stack_Frame.Builder subBuilder = MATLAB_Error.Types.Stack_Frame.CreateBuilder();
+              input.ReadMessage(subBuilder, extensionRegistry);
+              AddStack(subBuilder.BuildPartial());
+              break;
+            }
+            case 34: {
+              Report = input.ReadString();
+              break;
+            }
+          }
+        }
+      }
+
+      public bool HasMessage {
+        get { return result.HasMessage; }
+      }
+      public string Message {
+        get { return result.Message; }
+        set { SetMessage(value); }
+      }
+      public Builder SetMessage(string value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        result.hasMessage = true;
+        result.message_ = value;
+        return this;
+      }
+      public Builder ClearMessage() {
+        result.hasMessage = false;
+        result.message_ = "";
+        return this;
+      }
+
+      public bool HasIdentifier {
+        get { return result.HasIdentifier; }
+      }
+      public string Identifier {
+        get { return result.Identifier; }
+        set { SetIdentifier(value); }
+      }
+      public Builder SetIdentifier(string value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        result.hasIdentifier = true;
+        result.identifier_ = value;
+        return this;
+      }
+      public Builder ClearIdentifier() {
+        result.hasIdentifier = false;
+        result.identifier_ = "";
+        return this;
+      }
+
+      public pbc::IPopsicleList<MATLAB_Error.Types.Stack_Frame> StackList {
+        get { return result.stack_; }
+      }
+      public int StackCount {
+        get { return result.StackCount; }
+      }
+      public MATLAB_Error.Types.Stack_Frame GetStack(int index) {
+        return result.GetStack(index);
+      }
+      public Builder SetStack(int index, MATLAB_Error.Types.Stack_Frame value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        result.stack_[index] = value;
+        return this;
+      }
+      public Builder AddStack(MATLAB_Error.Types.Stack_Frame value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        result.stack_.Add(value);
+        return this;
+      }
+      public Builder AddRangeStack(scg::IEnumerable<MATLAB_Error.Types.Stack_Frame> values) {
+        base.AddRange(values, result.stack_);
+        return this;
+      }
+      public Builder ClearStack() {
+        result.stack_.Clear();
+        return this;
+      }
+
+      public bool HasReport {
+        get { return result.HasReport; }
+      }
+      public string Report {
+        get { return result.Report; }
+        set { SetReport(value); }
+      }
+      public Builder SetReport(string value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        result.hasReport = true;
+        result.report_ = value;
+        return this;
+      }
+      public Builder ClearReport() {
+        result.hasReport = false;
+        result.report_ = "";
+        return this;
+      }
+    }
+
+    static MATLAB_Error() {
+      object.ReferenceEquals(MATLABError.Descriptor, null);
+    }
   }
 }

@@ -68,6 +68,304 @@ namespace MathWorks.MATLAB.ProductionServer.Client.Protodata {
     #endregion
 
   }
+
+  public sealed partial class MATLAB_Result : pb::ExtendableMessage<MATLAB_Result, MATLAB_Result.Builder> {
+    private static readonly MATLAB_Result defaultInstance = new Builder().BuildPartial();
+    public static MATLAB_Result DefaultInstance {
+      get { return defaultInstance; }
+    }
+
+    public override MATLAB_Result DefaultInstanceForType {
+      get { return defaultInstance; }
+    }
+
+    protected override MATLAB_Result ThisMessage {
+      get { return this; }
+    }
+
+    public static pbd::MessageDescriptor Descriptor {
+      get { return MATLABResult.internal__static_MATLAB_Result__Descriptor; }
+    }
+
+    protected override pb::FieldAccess.FieldAccessorTable<MATLAB_Result, MATLAB_Result.Builder> InternalFieldAccessors {
+      get { return MATLABResult.internal__static_MATLAB_Result__FieldAccessorTable; }
+    }
+
+    public const int LhsFieldNumber = 1;
+    private pbc::PopsicleList<MATLAB_Array> lhs_ = new pbc::PopsicleList<MATLAB_Array>();
+    public scg::IList<MATLAB_Array> LhsList {
+      get { return lhs_; }
+    }
+    public int LhsCount {
+      get { return lhs_.Count; }
+    }
+    public MATLAB_Array GetLhs(int index) {
+      return lhs_[index];
+    }
+
+    public const int ErrorFieldNumber = 2;
+    private bool hasError;
+    private MATLAB_Error error_ = MATLAB_Error.DefaultInstance;
+    public bool HasError {
+      get { return hasError; }
+    }
+    public MATLAB_Error Error {
+      get { return error_; }
+    }
+
+    public override bool IsInitialized {
+      get {
+        foreach (MATLAB_Array element in LhsList) {
+          if (!element.IsInitialized) return false;
+        }
+        if (HasError) {
+          if (!Error.IsInitialized) return false;
+        }
+        if (!ExtensionsAreInitialized) return false;
+        return true;
+      }
+    }
+
+    public override void WriteTo(pb::CodedOutputStream output) {
+      int size = SerializedSize;
+      pb::ExtendableMessage<MATLAB_Result, MATLAB_Result.Builder>.ExtensionWriter extensionWriter = CreateExtensionWriter(this);
+      foreach (MATLAB_Array element in LhsList) {
+        output.WriteMessage(1, element);
+      }
+      if (HasError) {
+        output.WriteMessage(2, Error);
+      }
+      extensionWriter.WriteUntil(1025, output);
+      UnknownFields.WriteTo(output);
+    }
+
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+
+        size = 0;
+        foreach (MATLAB_Array element in LhsList) {
+          size += pb::CodedOutputStream.ComputeMessageSize(1, element);
+        }
+        if (HasError) {
+          size += pb::CodedOutputStream.ComputeMessageSize(2, Error);
+        }
+        size += ExtensionsSerializedSize;
+        size += UnknownFields.SerializedSize;
+        memoizedSerializedSize = size;
+        return size;
+      }
+    }
+
+    public static MATLAB_Result ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static MATLAB_Result ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static MATLAB_Result ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static MATLAB_Result ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static MATLAB_Result ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static MATLAB_Result ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static MATLAB_Result ParseDelimitedFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+    }
+    public static MATLAB_Result ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static MATLAB_Result ParseFrom(pb::CodedInputStream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static MATLAB_Result ParseFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(MATLAB_Result prototype) {
+      return new Builder().MergeFrom(prototype);
+    }
+
+    public sealed partial class Builder : pb::ExtendableBuilder<MATLAB_Result, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+
+      private MATLAB_Result result = new MATLAB_Result();
+      public Builder() {}
+
+      protected override MATLAB_Result MessageBeingBuilt {
+        get { return result; }
+      }
+
+      public override Builder Clear() {
+        result = new MATLAB_Result();
+        return this;
+      }
+
+      public override Builder Clone() {
+        return new Builder().MergeFrom(result);
+      }
+
+      public override pbd::MessageDescriptor DescriptorForType {
+        get { return MATLAB_Result.Descriptor; }
+      }
+
+      public override MATLAB_Result DefaultInstanceForType {
+        get { return MATLAB_Result.DefaultInstance; }
+      }
+
+      public override MATLAB_Result BuildPartial() {
+        if (result == null) {
+          throw new global::System.InvalidOperationException("build() has already been called on this Builder");
+        }
+        result.lhs_.MakeReadOnly();
+        MATLAB_Result returnMe = result;
+        result = null;
+        return returnMe;
+      }
+
+      public override Builder MergeFrom(pb::IMessage other) {
+        if (other is MATLAB_Result) {
+          return MergeFrom((MATLAB_Result) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+
+      public override Builder MergeFrom(MATLAB_Result other) {
+        if (other == MATLAB_Result.DefaultInstance) return this;
+        if (other.lhs_.Count != 0) {
+          base.AddRange(other.lhs_, result.lhs_);
+        }
+        if (other.HasError) {
+          MergeError(other.Error);
+        }
+        this.MergeExtensionFields(other);
+        this.MergeUnknownFields(other.UnknownFields);
+        return this;
+      }
+
+      public override Builder MergeFrom(pb::CodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+
+      public override Builder MergeFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        pb::UnknownFieldSet.Builder unknownFields = null;
+        while (true) {
+          uint tag = input.ReadTag();
+          switch(tag) {
+            case 0:
+            if (unknownFields != null) {
+              this.UnknownFields = unknownFields.Build();
+            }
+            return this;
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                if (unknownFields != null) {
+                  this.UnknownFields = unknownFields.Build();
+                }
+                return this;
+              }
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag);
+              break;
+            }
+            case 10: {
+              MATLAB_Array.Builder subBuilder = MATLAB_Array.CreateBuilder();
+              input.ReadMessage(subBuilder, extensionRegistry);
+              AddLhs(subBuilder.BuildPartial());
+              break;
+            }
+            case 18: {
+              MATLAB_Error.Builder subBuilder = MATLAB_Error.CreateBuilder();
+              if (HasError) {
+                subBuilder.MergeFrom(Error);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              Error = subBuilder.BuildPartial();
+              break;
+            }
+          }
+        }
+      }
+
+      public pbc::IPopsicleList<MATLAB_Array> LhsList {
+        get { return result.lhs_; }
+      }
+      public int LhsCount {
+        get { return result.LhsCount; }
+      }
+      public MATLAB_Array GetLhs(int index) {
+        return result.GetLhs(index);
+      }
+      public Builder SetLhs(int index, MATLAB_Array value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        result.lhs_[index] = value;
+        return this;
+      }
+      public Builder AddLhs(MATLAB_Array value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        result.lhs_.Add(value);
+        return this;
+      }
+      public Builder AddRangeLhs(scg::IEnumerable<MATLAB_Array> values) {
+        base.AddRange(values, result.lhs_);
+        return this;
+      }
+      public Builder ClearLhs() {
+        result.lhs_.Clear();
+        return this;
+      }
+
+      public bool HasError {
+        get { return result.HasError; }
+      }
+      public MATLAB_Error Error {
+        get { return result.Error; }
+        set { SetError(value); }
+      }
+      public Builder SetError(MATLAB_Error value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        result.hasError = true;
+        result.error_ = value;
+        return this;
+      }
+      public Builder MergeError(MATLAB_Error value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        if (result.hasError && result.error_ != MATLAB_Error.DefaultInstance) {
+          result.error_ = MATLAB_Error.CreateBuilder(result.error_).MergeFrom(value).BuildPartial();
+        } else {
+          result.error_ = value;
+        }
+        result.hasError = true;
+        return this;
+      }
+      public Builder ClearError() {
+        result.hasError = false;
+        result.error_ = MATLAB_Error.DefaultInstance;
+        return this;
+      }
+    }
+
+    static MATLAB_Result() {
+      object.ReferenceEquals(MATLABResult.Descriptor, null);
+    }
+  }
 }
 
 #endregion Designer generated code

@@ -880,6 +880,434 @@ namespace MathWorks.MATLAB.ProductionServer.Client.Protodata {
                         protected override Dynamic_Property ThisMessage {
                             get { return this; }
                         }
+                        public static pbd::MessageDescriptor Descriptor {
+                            get { return global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLABArray.internal__static_MATLAB_Array_Object_Dynamic_Property__Descriptor; }
+                        }
+                        protected override pb::FieldAccess.FieldAccessorTable<Dynamic_Property, Dynamic_Property.Builder> InternalFieldAccessors {
+                            get { return global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLABArray.internal__static_MATLAB_Array_Object_Dynamic_Property__FieldAccessorTable; }
+                        }
+                        
+                        private pbc::PopsicleList<uint> propertyName_ = new pbc::PopsicleList<uint>();
+                        [global::System.CLSCompliant(false)]
+                        public scg::IList<uint> PropertyNameList {
+                            get { return pbc::Lists.AsReadOnly(propertyName_); }
+                        }
+                        public int PropertyNameCount {
+                            get { return propertyName_.Count; }
+                        }
+                        [global::System.CLSCompliant(false)]
+                        public uint GetPropertyName(int index) {
+                            return propertyName_[index];
+                        }
+                        
+                        private pbc::PopsicleList<uint> propertyClassName_ = new pbc::PopsicleList<uint>();
+                        [global::System.CLSCompliant(false)]
+                        public scg::IList<uint> PropertyClassNameList {
+                            get { return pbc::Lists.AsReadOnly(propertyClassName_); }
+                        }
+                        public int PropertyClassNameCount {
+                            get { return propertyClassName_.Count; }
+                        }
+                        [global::System.CLSCompliant(false)]
+                        public uint GetPropertyClassName(int index) {
+                            return propertyClassName_[index];
+                        }
+                        
+                        private pbc::PopsicleList<uint> propertyDataTypeName_ = new pbc::PopsicleList<uint>();
+                        [global::System.CLSCompliant(false)]
+                        public scg::IList<uint> PropertyDataTypeNameList {
+                            get { return pbc::Lists.AsReadOnly(propertyDataTypeName_); }
+                        }
+                        public int PropertyDataTypeNameCount {
+                            get { return propertyDataTypeName_.Count; }
+                        }
+                        [global::System.CLSCompliant(false)]
+                        public uint GetPropertyDataTypeName(int index) {
+                            return propertyDataTypeName_[index];
+                        }
+                        
+                        private pbc::PopsicleList<global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array> propertyValue_ = new pbc::PopsicleList<global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array>();
+                        public scg::IList<global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array> PropertyValueList {
+                            get { return propertyValue_; }
+                        }
+                        public int PropertyValueCount {
+                            get { return propertyValue_.Count; }
+                        }
+                        public global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array GetPropertyValue(int index) {
+                            return propertyValue_[index];
+                        }
+                        
+                        public override bool IsInitialized {
+                            get {
+                                foreach (global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array element in PropertyValueList) {
+                                    if(!element.IsInitialized) return false;
+                                }
+                                return true;
+                            }
+                        }
+                        
+                        public override void WriteTo(pb::CodedOutputStream output) {
+                            int size = SerializedSize;
+                            if (propertyName_.Count > 0) {
+                                foreach (uint element in propertyName_) {
+                                output.WriteUInt32(1, element);
+                                }
+                            }
+                            if (propertyClassName_.Count > 0) {
+                                foreach (uint element in propertyClassName_) {
+                                output.WriteUInt32(2, element);
+                                }
+                            }
+                            if (propertyDataTypeName_.Count > 0) {
+                                foreach (uint element in propertyDataTypeName_) {
+                                output.WriteUInt32(3, element);
+                                }
+                            }
+                            foreach (global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array element in PropertyValueList) {
+                                output.WriteMessage(4, element);
+                            }
+                            UnknownFields.WriteTo(output);
+                        }
+                        
+                        private int memoizedSerializedSize = -1;
+                        public override int SerializedSize {
+                            get {
+                                int size = memoizedSerializedSize;
+                                if (size != -1) return size;
+                                
+                                size = 0;
+                                { 
+                                  int dataSize = 0;
+                                  foreach (uint element in PropertyNameList) {
+                                    dataSize += pb::CodedOutputStream.ComputeUInt32SizeNoTag(element);
+                                  }
+                                  size += dataSize;
+                                  size += 1 * propertyName_.Count;
+                                }
+                                { 
+                                  int dataSize = 0;
+                                  foreach (uint element in PropertyClassNameList) {
+                                    dataSize += pb::CodedOutputStream.ComputeUInt32SizeNoTag(element);
+                                  }
+                                  size += dataSize;
+                                  size += 1 * propertyClassName_.Count;
+                                }
+                                { 
+                                  int dataSize = 0;
+                                  foreach (uint element in PropertyDataTypeNameList) {
+                                    dataSize += pb::CodedOutputStream.ComputeUInt32SizeNoTag(element);
+                                  }
+                                  size += dataSize;
+                                  size += 1 * propertyDataTypeName_.Count;
+                                }
+                                foreach (global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array element in PropertyValueList) {
+                                    size += pb::CodedOutputStream.ComputeMessageSize(4, element);
+                                }
+                                size += UnknownFields.SerializedSize;
+                                memoizedSerializedSize = size;
+                                return size;
+                            }
+                        }
+                        
+                        public static Dynamic_Property ParseFrom(pb::ByteString data) {
+                            return CreateBuilder().MergeFrom(data).BuildParsed();
+                        }
+                        public static Dynamic_Property ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+                            return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
+                        }
+                        public static Dynamic_Property ParseFrom(byte[] data) {
+                            return CreateBuilder().MergeFrom(data).BuildParsed();
+                        }
+                        public static Dynamic_Property ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+                            return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
+                        }
+                        public static Dynamic_Property ParseFrom(global::System.IO.Stream input) {
+                            return CreateBuilder().MergeFrom(input).BuildParsed();
+                        }
+                        public static Dynamic_Property ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+                            return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+                        }
+                        public static Dynamic_Property ParseDelimitedFrom(global::System.IO.Stream input) {
+                            return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
+                        }
+                        public static Dynamic_Property ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+                            return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
+                        }
+                        public static Dynamic_Property ParseFrom(pb::CodedInputStream input) {
+                            return CreateBuilder().MergeFrom(input).BuildParsed();
+                        }
+                        public static Dynamic_Property ParseFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+                            return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
+                        }
+                        public static Builder CreateBuilder() { return new Builder(); }
+                        public override Builder ToBuilder() { return CreateBuilder(this); }
+                        public override Builder CreateBuilderForType() { return new Builder(); }
+                        public static Builder CreateBuilder(Dynamic_Property prototype) {
+                            return new Builder().MergeFrom(prototype);
+                        }
+
+                        public sealed class Builder : pb::GeneratedBuilder<Dynamic_Property, Builder> {
+                            protected override Builder ThisBuilder {
+                                get { return this; }
+                            }
+                            private Dynamic_Property result = new Dynamic_Property();
+
+                            public Builder() {}
+
+                            protected override Dynamic_Property MessageBeingBuilt {
+                                get { return result; }
+                            }
+                            
+                            public override Builder Clear() {
+                                result = new Dynamic_Property();
+                                return this;
+                            }
+
+                            public override Builder Clone() {
+                                return new Builder().MergeFrom(result);
+                            }
+
+                            public override pbd::MessageDescriptor DescriptorForType {
+                                get { return global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Object.Types.Dynamic_Property.Descriptor; }
+                            }
+                            
+                            public override Dynamic_Property DefaultInstanceForType {
+                                get { return global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Object.Types.Dynamic_Property.DefaultInstance; }
+                            }
+                            
+                            public override Dynamic_Property BuildPartial() {
+                                if (result == null) {
+                                    throw new global::System.InvalidOperationException("build() has already been called on this Builder");
+                                }
+                                result.propertyName_.MakeReadOnly();
+                                result.propertyClassName_.MakeReadOnly();
+                                result.propertyDataTypeName_.MakeReadOnly();
+                                result.propertyValue_.MakeReadOnly();
+                                Dynamic_Property returnMe = result;
+                                result = null;
+                                return returnMe;
+                            }
+                            
+                            public override Builder MergeFrom(pb::IMessage other) {
+                                if (other is Dynamic_Property) {
+                                    return MergeFrom((Dynamic_Property) other);
+                                } else {
+                                    base.MergeFrom(other);
+                                    return this;
+                                }
+                            }
+
+                            public override Builder MergeFrom(Dynamic_Property other) {
+                                if (other == global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Object.Types.Dynamic_Property.DefaultInstance) return this;
+                                if (other.propertyName_.Count != 0) {
+                                    base.AddRange(other.propertyName_, result.propertyName_);
+                                }
+                                if (other.propertyClassName_.Count != 0) {
+                                    base.AddRange(other.propertyClassName_, result.propertyClassName_);
+                                }
+                                if (other.propertyDataTypeName_.Count != 0) {
+                                    base.AddRange(other.propertyDataTypeName_, result.propertyDataTypeName_);
+                                }
+                                if (other.propertyValue_.Count != 0) {
+                                    base.AddRange(other.propertyValue_, result.propertyValue_);
+                                }
+                                this.MergeUnknownFields(other.UnknownFields);
+                                return this;
+                            }
+
+                            public override Builder MergeFrom(pb::CodedInputStream input) {
+                                return MergeFrom(input, pb::ExtensionRegistry.Empty);
+                            }
+
+                            public override Builder MergeFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+                                pb::UnknownFieldSet.Builder unknownFields = null;
+                                while (true) {
+                                    uint tag = input.ReadTag();
+                                    switch(tag) {
+                                        case 0: {
+                                            if (unknownFields != null) {
+                                                this.UnknownFields = unknownFields.Build();
+                                            }
+                                            return this;
+                                        }
+                                        default: {
+                                            if (pb::WireFormat.IsEndGroupTag(tag)) {
+                                                if (unknownFields != null) {
+                                                    this.UnknownFields = unknownFields.Build();
+                                                }
+                                                return this;
+                                            }
+                                            if (unknownFields == null) {
+                                                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                                            }
+                                            ParseUnknownField(input, unknownFields, extensionRegistry, tag);
+                                            break;
+                                        }
+                                        case 8: {
+                                            AddPropertyName(input.ReadUInt32());
+                                            break;
+                                        }
+                                        case 16: {
+                                            AddPropertyClassName(input.ReadUInt32());
+                                            break;
+                                        }
+                                        case 24: {
+                                            AddPropertyDataTypeName(input.ReadUInt32());
+                                            break;
+                                        }
+                                        case 34: {
+                                            global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Builder subBuilder = global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.CreateBuilder();
+                                            input.ReadMessage(subBuilder, extensionRegistry);
+                                            AddPropertyValue(subBuilder.BuildPartial());
+                                            break;
+                                        }
+                                    }
+                                }
+                            }
+
+                            #region Memory access helpers 
+                            [global::System.CLSCompliant(false)]
+                            public pbc::IPopsicleList<uint> PropertyNameList {
+                                get { return result.propertyName_; }
+                            }
+                            public int PropertyNameCount {
+                                get { return result.PropertyNameCount; }
+                            }
+                            [global::System.CLSCompliant(false)]
+                            public uint GetPropertyName(int index) {
+                                return result.GetPropertyName(index);
+                            }
+                            [global::System.CLSCompliant(false)]
+                            public Builder SetPropertyName(int index, uint value) {
+                                result.propertyName_[index] = value;
+                                return this;
+                            }
+                            [global::System.CLSCompliant(false)]
+                            public Builder AddPropertyName(uint value) {
+                                result.propertyName_.Add(value);
+                                return this;
+                            }
+                            [global::System.CLSCompliant(false)]
+                            public Builder AddRangePropertyName(scg::IEnumerable<uint> values) {
+                                base.AddRange(values, result.propertyName_);
+                                return this;
+                            }
+                            public Builder ClearPropertyName() {
+                                result.propertyName_.Clear();
+                                return this;
+                            }
+                            #endregion
+
+                            #region Memory access helpers 
+                            [global::System.CLSCompliant(false)]
+                            public pbc::IPopsicleList<uint> PropertyClassNameList {
+                                get { return result.propertyClassName_; }
+                            }
+                            public int PropertyClassNameCount {
+                                get { return result.PropertyClassNameCount; }
+                            }
+                            [global::System.CLSCompliant(false)]
+                            public uint GetPropertyClassName(int index) {
+                                return result.GetPropertyClassName(index);
+                            }
+                            [global::System.CLSCompliant(false)]
+                            public Builder SetPropertyClassName(int index, uint value) {
+                                result.propertyClassName_[index] = value;
+                                return this;
+                            }
+                            [global::System.CLSCompliant(false)]
+                            public Builder AddPropertyClassName(uint value) {
+                                result.propertyClassName_.Add(value);
+                                return this;
+                            }
+                            [global::System.CLSCompliant(false)]
+                            public Builder AddRangePropertyClassName(scg::IEnumerable<uint> values) {
+                                base.AddRange(values, result.propertyClassName_);
+                                return this;
+                            }
+                            public Builder ClearPropertyClassName() {
+                                result.propertyClassName_.Clear();
+                                return this;
+                            }
+                            #endregion
+
+                            #region Memory access helpers 
+                            [global::System.CLSCompliant(false)]
+                            public pbc::IPopsicleList<uint> PropertyDataTypeNameList {
+                                get { return result.propertyDataTypeName_; }
+                            }
+                            public int PropertyDataTypeNameCount {
+                                get { return result.PropertyDataTypeNameCount; }
+                            }
+                            [global::System.CLSCompliant(false)]
+                            public uint GetPropertyDataTypeName(int index) {
+                                return result.GetPropertyDataTypeName(index);
+                            }
+                            [global::System.CLSCompliant(false)]
+                            public Builder SetPropertyDataTypeName(int index, uint value) {
+                                result.propertyDataTypeName_[index] = value;
+                                return this;
+                            }
+                            [global::System.CLSCompliant(false)]
+                            public Builder AddPropertyDataTypeName(uint value) {
+                                result.propertyDataTypeName_.Add(value);
+                                return this;
+                            }
+                            [global::System.CLSCompliant(false)]
+                            public Builder AddRangePropertyDataTypeName(scg::IEnumerable<uint> values) {
+                                base.AddRange(values, result.propertyDataTypeName_);
+                                return this;
+                            }
+                            public Builder ClearPropertyDataTypeName() {
+                                result.propertyDataTypeName_.Clear();
+                                return this;
+                            }
+                            #endregion
+
+                            #region Memory access helpers 
+                            public pbc::IPopsicleList<global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array> PropertyValueList {
+                                get { return result.propertyValue_; }
+                            }
+                            public int PropertyValueCount {
+                                get { return result.PropertyValueCount; }
+                            }
+                            public global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array GetPropertyValue(int index) {
+                                return result.GetPropertyValue(index);
+                            }
+                            public Builder SetPropertyValue(int index, global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array value) {
+                                pb::ThrowHelper.ThrowIfNull(value, "value");
+                                result.propertyValue_[index] = value;
+                                return this;
+                            }
+                            public Builder SetPropertyValue(int index, global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Builder builderForValue) {
+                                pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+                                result.propertyValue_[index] = builderForValue.Build();
+                                return this;
+                            }
+                            public Builder AddPropertyValue(global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array value) {
+                                pb::ThrowHelper.ThrowIfNull(value, "value");
+                                result.propertyValue_.Add(value);
+                                return this;
+                            }
+                            public Builder AddPropertyValue(global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Builder builderForValue) {
+                                pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+                                result.propertyValue_.Add(builderForValue.Build());
+                                return this;
+                            }
+                            public Builder AddRangePropertyValue(scg::IEnumerable<global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array> values) {
+                                base.AddRange(values, result.propertyValue_);
+                                return this;
+                            }
+                            public Builder ClearPropertyValue() {
+                                result.propertyValue_.Clear();
+                                return this;
+                            }
+                            #endregion
+                        }
+                        static Dynamic_Property() {
+                            defaultInstance = new Dynamic_Property.Builder().BuildPartial();
+                            object.ReferenceEquals(global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLABArray.Descriptor, null);
+                        }
                     }
                 }
             }

@@ -811,6 +811,165 @@ namespace MathWorks.MATLAB.ProductionServer.Client.Protodata {
           protected override Builder ThisBuilder {
             get { return this; }
           }
+          private MATLAB_Array.Types.Int64 result = new MATLAB_Array.Types.Int64();
+
+          public Builder() {
+          }
+
+          protected override MATLAB_Array.Types.Int64 MessageBeingBuilt {
+            get { return result; }
+          }
+
+          public override Builder Clear() {
+            result = new MATLAB_Array.Types.Int64();
+            return this;
+          }
+
+          public override Builder Clone() {
+            return new Builder().MergeFrom(result);
+          }
+
+          public override pbd::MessageDescriptor DescriptorForType {
+            get { return global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Int64.Descriptor; }
+          }
+
+          public override MATLAB_Array.Types.Int64 DefaultInstanceForType {
+            get { return global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Int64.DefaultInstance; }
+          }
+
+          public override MATLAB_Array.Types.Int64 BuildPartial() {
+            if (result == null) {
+              throw new global::System.InvalidOperationException("build() has already been called on this Builder");
+            }
+            result.elements_.MakeReadOnly();
+            result.imagElements_.MakeReadOnly();
+            MATLAB_Array.Types.Int64 returnMe = result;
+            result = null;
+            return returnMe;
+          }
+
+          public override Builder MergeFrom(pb::IMessage other) {
+            if (other is MATLAB_Array.Types.Int64) {
+              return MergeFrom((MATLAB_Array.Types.Int64) other);
+            } else {
+              base.MergeFrom(other);
+              return this;
+            }
+          }
+
+          public override Builder MergeFrom(MATLAB_Array.Types.Int64 other) {
+            if (other == global::MathWorks.MATLAB.ProductionServer.Client.Protodata.MATLAB_Array.Types.Int64.DefaultInstance) return this;
+            if (other.elements_.Count != 0) {
+              base.AddRange(other.elements_, result.elements_);
+            }
+            if (other.imagElements_.Count != 0) {
+              base.AddRange(other.imagElements_, result.imagElements_);
+            }
+            this.MergeUnknownFields(other.UnknownFields);
+            return this;
+          }
+
+          public override Builder MergeFrom(pb::CodedInputStream input) {
+            return MergeFrom(input, pb::ExtensionRegistry.Empty);
+          }
+          public override Builder MergeFrom(pb::CodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+            pb::UnknownFieldSet.Builder unknownFields = null;
+            uint tag;
+            while ((tag = input.ReadTag()) != 0) {
+              switch (tag) {
+                case 0: {
+                  if (unknownFields != null) { this.UnknownFields = unknownFields.Build(); }
+                  return this;
+                }
+                default: {
+                  if (pb::WireFormat.IsEndGroupTag(tag)) {
+                    if (unknownFields != null) { this.UnknownFields = unknownFields.Build(); }
+                    return this;
+                  }
+                  if (unknownFields == null) {
+                    unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+                  }
+                  ParseUnknownField(input, unknownFields, extensionRegistry, tag);
+                  break;
+                }
+                case 10: {
+                  int length = input.ReadInt32();
+                  int oldLimit = input.PushLimit(length);
+                  while (!input.ReachedLimit) {
+                    AddElements(input.ReadInt64());
+                  }
+                  input.PopLimit(oldLimit);
+                  break;
+                }
+                case 18: {
+                  int length = input.ReadInt32();
+                  int oldLimit = input.PushLimit(length);
+                  while (!input.ReachedLimit) {
+                    AddImagElements(input.ReadInt64());
+                  }
+                  input.PopLimit(oldLimit);
+                  break;
+                }
+              }
+            }
+
+            if (unknownFields != null) {
+              this.UnknownFields = unknownFields.Build();
+            }
+            return this;
+          }
+
+          public pbc::IPopsicleList<long> ElementsList {
+            get { return result.elements_; }
+          }
+          public int ElementsCount {
+            get { return result.ElementsCount; }
+          }
+          public long GetElements(int index) {
+            return result.GetElements(index);
+          }
+          public Builder SetElements(int index, long value) {
+            result.elements_[index] = value;
+            return this;
+          }
+          public Builder AddElements(long value) {
+            result.elements_.Add(value);
+            return this;
+          }
+          public Builder AddRangeElements(scg::IEnumerable<long> values) {
+            base.AddRange(values, result.elements_);
+            return this;
+          }
+          public Builder ClearElements() {
+            result.elements_.Clear();
+            return this;
+          }
+
+          public pbc::IPopsicleList<long> ImagElementsList {
+            get { return result.imagElements_; }
+          }
+          public int ImagElementsCount {
+            get { return result.ImagElementsCount; }
+          }
+          public long GetImagElements(int index) {
+            return result.GetImagElements(index);
+          }
+          public Builder SetImagElements(int index, long value) {
+            result.imagElements_[index] = value;
+            return this;
+          }
+          public Builder AddImagElements(long value) {
+            result.imagElements_.Add(value);
+            return this;
+          }
+          public Builder AddRangeImagElements(scg::IEnumerable<long> values) {
+            base.AddRange(values, result.imagElements_);
+            return this;
+          }
+          public Builder ClearImagElements() {
+            result.imagElements_.Clear();
+            return this;
+          }
         }
         static Int64() {
           // Reads the file-level descriptor only to force its static initialization. The
