@@ -99,7 +99,6 @@ namespace MathWorks.MATLAB.ProductionServer.Client.Protodata {
         ERROR_STATE = 6,
         DELETED_STATE = 7,
       }
-
     }
 
     public const int LastModifiedFieldNumber = 1;
