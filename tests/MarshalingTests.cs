@@ -238,6 +238,7 @@ namespace Client.Tests
 
             Assert.Equal(new bool[,] { { true, false } }, proxy.echo(new object[] { true, false }, 0));
             Assert.Equal(new double[,] { { 1.0, 2.0 } }, proxy.echo(new object[] { 1.0, 2.0 }, 0));
+            Assert.Equal(new double[,] { { day.ToOADate() + 693960, 1.0 + 693960 } }, proxy.echo(new object[] { day, DateTime.FromOADate(1) }, 0));
             Assert.Equal(new object[,] { { true, 2.0 } }, proxy.echo(new object[] { true, 2.0 }, 0));
         }
 

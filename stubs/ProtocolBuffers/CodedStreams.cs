@@ -7,7 +7,7 @@ using Protobuf = global::Google.Protobuf;
 
 namespace Google.ProtocolBuffers {
   public static class WireFormat {
-    public enum WireType : uint { Varint = 0, Fixed64 = 1, LengthDelimited = 2, StartGroup = 3, EndGroup = 4, Fixed32 = 5 }
+    internal enum WireType : uint { Varint = 0, Fixed64 = 1, LengthDelimited = 2, StartGroup = 3, EndGroup = 4, Fixed32 = 5 }
 
     public static bool IsEndGroupTag(uint tag) { return GetTagWireType(tag) == WireType.EndGroup; }
     internal static WireType GetTagWireType(uint tag) { return (WireType) (tag & 7); }
@@ -99,7 +99,7 @@ namespace Google.ProtocolBuffers {
       return new ReadOnlySpan<byte>(buffer, pos - size, size);
     }
 
-    public ulong ReadRawVarint64() {
+    private ulong ReadRawVarint64() {
       ulong result = 0;
       for (int shift = 0; shift < 64; shift += 7) {
         byte b = ReadRawBytes(1)[0];
@@ -108,7 +108,6 @@ namespace Google.ProtocolBuffers {
       }
       throw new InvalidProtocolBufferException("CodedInputStream encountered a malformed varint.");
     }
-    public uint ReadRawVarint32() { return (uint) ReadRawVarint64(); }
 
     internal static int ReadRawVarint32(Stream input) {
       int result = 0;
@@ -123,7 +122,7 @@ namespace Google.ProtocolBuffers {
 
     public uint ReadTag() {
       if (pos >= End) return 0;
-      uint tag = ReadRawVarint32();
+      uint tag = (uint) ReadRawVarint64();
       if (WireFormat.GetTagFieldNumber(tag) == 0) throw new InvalidProtocolBufferException("Protocol message contained an invalid tag (zero).");
       return tag;
     }
@@ -162,9 +161,8 @@ namespace Google.ProtocolBuffers {
     public void Flush() { output.Flush(); }
     internal void CheckNoSpaceLeft() { output.CheckNoSpaceLeft(); }
 
-    public void WriteTag(int fieldNumber, WireFormat.WireType type) { output.WriteTag(fieldNumber, (Protobuf.WireFormat.WireType) type); }
+    internal void WriteTag(int fieldNumber, WireFormat.WireType type) { output.WriteTag(fieldNumber, (Protobuf.WireFormat.WireType) type); }
     public void WriteRawVarint32(uint value) { output.WriteUInt32(value); }
-    public void WriteRawVarint64(ulong value) { output.WriteUInt64(value); }
 
     public void WriteInt32NoTag(int value) { output.WriteInt32(value); }
     public void WriteInt64NoTag(long value) { output.WriteInt64(value); }
@@ -201,8 +199,7 @@ namespace Google.ProtocolBuffers {
     public void WriteBytes(int fieldNumber, ByteString value) { WriteTag(fieldNumber, WireFormat.WireType.LengthDelimited); WriteBytesNoTag(value); }
     public void WriteMessage(int fieldNumber, IMessage value) { WriteTag(fieldNumber, WireFormat.WireType.LengthDelimited); WriteMessageNoTag(value); }
 
-    public static int ComputeTagSize(int fieldNumber) { return Protobuf.CodedOutputStream.ComputeTagSize(fieldNumber); }
-    public static int ComputeRawVarint32Size(uint value) { return Protobuf.CodedOutputStream.ComputeRawVarint32Size(value); }
+    internal static int ComputeTagSize(int fieldNumber) { return Protobuf.CodedOutputStream.ComputeTagSize(fieldNumber); }
     public static int ComputeInt32SizeNoTag(int value) { return Protobuf.CodedOutputStream.ComputeInt32Size(value); }
     public static int ComputeInt64SizeNoTag(long value) { return Protobuf.CodedOutputStream.ComputeInt64Size(value); }
     public static int ComputeUInt32SizeNoTag(uint value) { return Protobuf.CodedOutputStream.ComputeUInt32Size(value); }

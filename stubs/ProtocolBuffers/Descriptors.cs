@@ -12,12 +12,10 @@ namespace Google.ProtocolBuffers.Descriptors {
       Name = proto.Name;
       string prefix = proto.Package.Length == 0 ? "" : proto.Package + ".";
       MessageTypes = proto.MessageType.Select(type => new MessageDescriptor(type, prefix + type.Name)).ToList().AsReadOnly();
-      Extensions = proto.Extension.Select(field => new FieldDescriptor(field)).ToList().AsReadOnly();
     }
 
     public string Name { get; }
     public IList<MessageDescriptor> MessageTypes { get; }
-    public IList<FieldDescriptor> Extensions { get; }
 
     /// <summary>
     /// Builds the descriptor of a generated file and hands it to the generated class. The
@@ -30,28 +28,22 @@ namespace Google.ProtocolBuffers.Descriptors {
 
   public sealed class MessageDescriptor {
     internal MessageDescriptor(Reflection.DescriptorProto proto, string fullName) {
-      Name = proto.Name;
       FullName = fullName;
-      Fields = proto.Field.Select(field => new FieldDescriptor(field)).ToList().AsReadOnly();
       NestedTypes = proto.NestedType.Select(type => new MessageDescriptor(type, fullName + "." + type.Name)).ToList().AsReadOnly();
       Extensions = proto.Extension.Select(field => new FieldDescriptor(field)).ToList().AsReadOnly();
     }
 
-    public string Name { get; }
     public string FullName { get; }
-    public IList<FieldDescriptor> Fields { get; }
     public IList<MessageDescriptor> NestedTypes { get; }
     public IList<FieldDescriptor> Extensions { get; }
   }
 
   public sealed class FieldDescriptor {
     internal FieldDescriptor(Reflection.FieldDescriptorProto proto) {
-      Name = proto.Name;
       FieldNumber = proto.Number;
       ExtendeeName = proto.Extendee.TrimStart('.');
     }
 
-    public string Name { get; }
     public int FieldNumber { get; }
     internal string ExtendeeName { get; }
   }

@@ -251,7 +251,6 @@ namespace Google.ProtocolBuffers {
     private UnknownFieldSet(List<KeyValuePair<uint, object>> fields) { this.fields = fields; }
 
     public static UnknownFieldSet DefaultInstance { get { return defaultInstance; } }
-    public static Builder CreateBuilder() { return new Builder(); }
     public static Builder CreateBuilder(UnknownFieldSet original) { return new Builder().MergeFrom(original); }
 
     public void WriteTo(CodedOutputStream output) {
