@@ -142,7 +142,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                                 }
                                 // Attributes on the getter are honoured as well as on the property
                                 // itself, and both lists are analyzed.
-                                MWStructureListAttribute[] getterStructListAttribs = (MWStructureListAttribute[])pInfo.GetGetMethod().GetCustomAttributes(typeof(MWStructureListAttribute), true);
+                                MWStructureListAttribute[] getterStructListAttribs = (MWStructureListAttribute[])pInfo.GetGetMethod(true).GetCustomAttributes(typeof(MWStructureListAttribute), true);
                                 if (getterStructListAttribs.Length != 0)
                                 {
                                     AnalyzeForMATLABInputStruct(type, getterStructListAttribs[0].StructList);
@@ -279,7 +279,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                                         {
                                             AnalyzeForMATLABOutputStruct(type, pStructListAttribs[0].StructList);
                                         }
-                                        MWStructureListAttribute[] setStructListAttribs = (MWStructureListAttribute[])pInfo.GetSetMethod().GetCustomAttributes(typeof(MWStructureListAttribute), true);
+                                        MWStructureListAttribute[] setStructListAttribs = (MWStructureListAttribute[])pInfo.GetSetMethod(true).GetCustomAttributes(typeof(MWStructureListAttribute), true);
                                         if (setStructListAttribs.Length != 0)
                                         {
                                             AnalyzeForMATLABOutputStruct(type, setStructListAttribs[0].StructList);

@@ -27,6 +27,15 @@ namespace Client.Tests
         public Vec Offset { get; set; }
     }
 
+    public class Reading
+    {
+        public string Unit { get; private set; }
+        public double Value { private get; set; }
+        public Reading() { }
+        public Reading(string unit, double value) { Unit = unit; Value = value; }
+        public double Read() { return Value; }
+    }
+
     [MWStructureList(typeof(Cycle))]
     public class Cycle
     {
@@ -53,6 +62,8 @@ namespace Client.Tests
         Vec echo(Vec v);
         [MWStructureList(typeof(Shape))]
         Shape echo(Shape s);
+        [MWStructureList(typeof(Reading))]
+        Reading echo(Reading r);
         double[] echo(double[,] column);
         object echo(object o);
         void echo(out int[] row, out double[,] matrix, int[] x, double[,] y);
@@ -183,6 +194,10 @@ namespace Client.Tests
             Assert.Equal("tri", s.Name);
             Assert.Equal(new[] { "a", "b" }, new[] { s.Corners[0].Name, s.Corners[1].Name });
             Assert.Equal(6.0, s.Offset.Y);
+
+            Reading r = proxy.echo(new Reading("V", 1.25));
+            Assert.Equal("V", r.Unit);
+            Assert.Equal(1.25, r.Read());
 
             Assert.Throws<ArgumentException>(() => fixture.Proxy<CycleUser>());
             Assert.Throws<ArgumentException>(() => fixture.Proxy<JaggedUser>());
