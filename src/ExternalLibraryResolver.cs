@@ -21,7 +21,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     Assembly execAssembly = Assembly.GetExecutingAssembly();
                     // The resource name is this assembly's simple name, a dot, the requested name
                     // and ".dll".
-                    Stream assemblyStream = execAssembly.GetManifestResourceStream(new AssemblyName(execAssembly.FullName).Name + "." + assemblyToBeLoaded.Name + ".dll");
+                    using Stream assemblyStream = execAssembly.GetManifestResourceStream(new AssemblyName(execAssembly.FullName).Name + "." + assemblyToBeLoaded.Name + ".dll");
                     byte[] rawAssembly = new byte[assemblyStream.Length];
                     assemblyStream.Read(rawAssembly, 0, rawAssembly.Length);
                     Assembly googleLibs = Assembly.Load(rawAssembly);

@@ -16,9 +16,9 @@ namespace MathWorks.MATLAB.ProductionServer.Client
         (Uri uri, Type mwComponent, MWClient client)
         {
             IList<Type> interfaceStructList = GetInterfaceStructAttribute(mwComponent);
-            // GetMethods on an interface returns only its declared methods, not those of
-            // interfaces it inherits.
-            MethodInfo[] methods = mwComponent.GetMethods();
+            // GetMethods on an interface returns only its declared methods, so those of the
+            // interfaces it inherits are added.
+            MethodInfo[] methods = mwComponent.GetMethods().Concat(mwComponent.GetInterfaces().SelectMany(i => i.GetMethods())).ToArray();
             Dictionary<MethodInfo, IMethodDispatcher> methodToDispatcherMap = new Dictionary<MethodInfo, IMethodDispatcher>();
 
             foreach (MethodInfo mInfo in methods)

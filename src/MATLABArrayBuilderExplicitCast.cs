@@ -23,7 +23,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
             Array flattenedData = MATLABArrayFactory.FlattenUserData(data);
             // A single null input becomes an empty MATLAB array, or a scalar double when a null
             // replacement is configured.
-            if(flattenedData.GetValue(0) == null && flattenedData.Length == 1)
+            if(flattenedData.Length == 1 && flattenedData.GetValue(0) == null)
             {
                 double? nullreplacement = attributesContainer.ConvertInputNullTo;
                 return nullreplacement.Equals(null) ? MATLABArrayFactory.createEmptyMATLABArray() : MATLABArrayFactory.createMATLABArrayDouble(nullreplacement);

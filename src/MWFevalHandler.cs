@@ -9,10 +9,9 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
     internal class MWFevalHandler : IFevalHandler {
         private MWHttpClient mwHttpClient;
         /// <summary>
-        /// The size limit is static but is set per instance, so the most recently created handler's
-        /// limit applies to all of them.
+        /// The size limit comes from the configuration of this handler's client.
         /// </summary>
-        private static int responseSizeLimit;
+        private int responseSizeLimit;
         internal static ExtensionRegistry protoRegistry;
 
         static MWFevalHandler () {

@@ -124,8 +124,8 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
             Dictionary<string, MemberInfo> beanSetterMap = new Dictionary<string, MemberInfo>();
             Dictionary<string, Type> beanTypeMap = new Dictionary<string, Type>();
 
-            // Writable members take priority: if a type has any public field or settable property,
-            // its constructors are never considered.
+            // Writable members take priority: if a type has any public writable instance field or
+            // settable property, its constructors are never considered.
             if (IsStructConvertibleUsingSetters(cls, beanTypeMap, beanSetterMap)) {
                 IList<string> fieldNames = new List<string>(beanSetterMap.Keys);
                 retVal.Add(new MWStructToNetFactorySetter(cls, fieldNames, beanTypeMap, beanSetterMap));
@@ -174,12 +174,14 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
 
         private static bool IsStructConvertibleUsingSetters(Type userClass, Dictionary<string, Type> beanTypeMap, Dictionary<string, MemberInfo> beanSetterMap) {
 
-                FieldInfo[] publicFields = userClass.GetFields();
-                PropertyInfo[] publicProperties = userClass.GetProperties();
+                FieldInfo[] publicFields = userClass.GetFields(BindingFlags.Public | BindingFlags.Instance);
+                PropertyInfo[] publicProperties = userClass.GetProperties(BindingFlags.Public | BindingFlags.Instance);
 
                 foreach (FieldInfo field in publicFields) {
-                    beanTypeMap[field.Name] = field.FieldType;
-                    beanSetterMap[field.Name] = field;
+                    if (!field.IsInitOnly) {
+                        beanTypeMap[field.Name] = field.FieldType;
+                        beanSetterMap[field.Name] = field;
+                    }
                 }
 
                 foreach (PropertyInfo property in publicProperties) {
@@ -189,8 +191,8 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
                     }
                 }
                 
-                // Read-only properties are skipped, so a type whose only public members are
-                // getters falls through to constructor matching.
+                // Read-only properties, readonly fields and static members are skipped, so a type
+                // with no writable instance member falls through to constructor matching.
                 return (beanSetterMap.Count > 0);
         }
     }

@@ -991,13 +991,13 @@ namespace MathWorks.MATLAB.ProductionServer.Client
 
         /// <summary>
         /// Replaces every NaN in place with the configured value. Nothing changes when the
-        /// configured value is itself NaN. double.Equals treats NaN as equal to NaN, so the ==
+        /// configured value is null or itself NaN. double.Equals treats NaN as equal to NaN, so the ==
         /// operator would never match here.
         /// </summary>
         double[] replaceOutputNaN(double[] flatArray)
         {
             double? replacement = mwAttributesContainer.ConvertOutputNaNTo;
-            if (!replacement.Equals(double.NaN))
+            if (replacement.HasValue && !replacement.Equals(double.NaN))
             {
                 for (int i = 0; i < flatArray.Length; i++)
                 {

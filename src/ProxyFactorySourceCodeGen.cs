@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -76,6 +77,21 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
           return Regex.Replace(name,@"\+",".");
         }
 
+        private static string GetTypeName(Type type)
+        {
+          // A generic type is written with its arguments in angle brackets, as C# source names it.
+          if(type.IsArray)
+          {
+            return GetTypeName(type.GetElementType()) + "[" + new string(',', type.GetArrayRank() - 1) + "]";
+          }
+          if(!type.IsGenericType)
+          {
+            return CorrectInterfaceName(type.FullName);
+          }
+          string name = type.GetGenericTypeDefinition().FullName;
+          return CorrectInterfaceName(name.Substring(0, name.IndexOf('`'))) + "<" + string.Join(",", type.GetGenericArguments().Select(GetTypeName)) + ">";
+        }
+
         private static void WriteToDisk(string srcCode, string fileName)
         {
           string val = Environment.GetEnvironmentVariable("PROXY_CLASS_SRC_DIR");
@@ -112,9 +128,12 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
             tw.WriteLine("static " + proxyClassName + "()");
             tw.WriteLine("{");
             tw.Indent++;
-            // This array and the generator's mInfoArr both come from GetMethods on the same type,
-            // and the emitted interfaceMethods[i] relies on both having the same order.
-            tw.WriteLine("interfaceMethods = typeof(" + interfaceName + ").GetMethods();");
+            // This array and the generator's mInfoArr both come from GetMethods on the same type
+            // and then on the interfaces it inherits, and the emitted interfaceMethods[i] relies on
+            // both having the same order.
+            tw.WriteLine("System.Collections.Generic.List<MethodInfo> methods = new System.Collections.Generic.List<MethodInfo>(typeof(" + interfaceName + ").GetMethods());");
+            tw.WriteLine("foreach (Type inherited in typeof(" + interfaceName + ").GetInterfaces()) methods.AddRange(inherited.GetMethods());");
+            tw.WriteLine("interfaceMethods = methods.ToArray();");
             tw.Indent--;
             tw.WriteLine("}");
             tw.WriteLine();
@@ -130,7 +149,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
             tw.WriteLine();
 
             // Generate all method implementations
-            MethodInfo[] mInfoArr = t.GetMethods();
+            MethodInfo[] mInfoArr = t.GetMethods().Concat(t.GetInterfaces().SelectMany(i => i.GetMethods())).ToArray();
 
             for (int runner = 0; runner < mInfoArr.Length; runner++) {
                 // Create actual methods
@@ -151,7 +170,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
                 if(mInfo.ReturnType==typeof(void)){
                   tw.WriteLine("handler.Invoke(this, interfaceMethods[" + runner +"], paramsArr);");
                 }else{
-                  tw.WriteLine(mInfo.ReturnType.FullName + " retVal = (" + mInfo.ReturnType.FullName +
+                  tw.WriteLine(GetTypeName(mInfo.ReturnType) + " retVal = (" + GetTypeName(mInfo.ReturnType) +
                      ")handler.Invoke(this, interfaceMethods[" + runner +
                     "], paramsArr);");
                 }
@@ -163,7 +182,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
                         // After the call, ref and out arguments are copied back from paramsArr,
                         // which the dispatcher fills with the results.
                         tw.WriteLine(paramArr[pRunner].Name + " = (" + 
-                                paramArr[pRunner].ParameterType.GetElementType().FullName + 
+                                GetTypeName(paramArr[pRunner].ParameterType.GetElementType()) + 
                                 ")paramsArr[" + 
                                 pRunner + "];");
                     }
@@ -206,9 +225,9 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
 
         private static string GetMethodSignature(MethodInfo mInfo) {
             StringBuilder methodInfo = new StringBuilder();
-            // FullName is used so that types from other namespaces compile without extra using
+            // Full names are used so that types from other namespaces compile without extra using
             // directives.
-            string returnType=mInfo.ReturnType.FullName;
+            string returnType=GetTypeName(mInfo.ReturnType);
 
             if(mInfo.ReturnType==typeof(void)){
               returnType="void";
@@ -228,9 +247,9 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
                 // i.e for "ref object paramName", the actual type is object, whereas the
                 // outer one is reference
                 if (paramInfo.ParameterType.IsByRef) {
-                    methodInfo.Append(paramInfo.ParameterType.GetElementType().FullName);
+                    methodInfo.Append(GetTypeName(paramInfo.ParameterType.GetElementType()));
                 } else {
-                    methodInfo.Append(paramInfo.ParameterType.FullName);
+                    methodInfo.Append(GetTypeName(paramInfo.ParameterType));
                 }
 
                 methodInfo.Append(" ");

@@ -36,6 +36,13 @@ namespace Client.Tests
         public double Read() { return Value; }
     }
 
+    public class Span
+    {
+        public readonly double From;
+        public readonly double To;
+        public Span(double From, double To) { this.From = From; this.To = To; }
+    }
+
     [MWStructureList(typeof(Cycle))]
     public class Cycle
     {
@@ -64,6 +71,8 @@ namespace Client.Tests
         Shape echo(Shape s);
         [MWStructureList(typeof(Reading))]
         Reading echo(Reading r);
+        [MWStructureList(typeof(Span))]
+        Span echo(Span s);
         double[] echo(double[,] column);
         object echo(object o);
         void echo(out int[] row, out double[,] matrix, int[] x, double[,] y);
@@ -199,6 +208,9 @@ namespace Client.Tests
             Assert.Equal("V", r.Unit);
             Assert.Equal(1.25, r.Read());
 
+            Span span = proxy.echo(new Span(1, 2));
+            Assert.Equal(new[] { 1.0, 2.0 }, new[] { span.From, span.To });
+
             Assert.Throws<ArgumentException>(() => fixture.Proxy<CycleUser>());
             Assert.Throws<ArgumentException>(() => fixture.Proxy<JaggedUser>());
         }
@@ -264,6 +276,7 @@ namespace Client.Tests
             Point p = invokable.Invoke<Point>("echo", new Point { X = 2, Name = "r" });
             Assert.Equal("r", p.Name);
             Assert.Null(invokable.Invoke<object>("echo", double.NaN));
+            Assert.True(double.IsNaN(invokable.Invoke<double>("echo", double.NaN)));
             DateTime day = new DateTime(2010, 10, 10);
             Assert.Equal(day.ToString(), invokable.Invoke<string>("echo", day));
         }

@@ -17,6 +17,11 @@ namespace Client.Tests
         void undefined();
     }
 
+    public interface TwoEchoes : Echo
+    {
+        string echo(string s);
+    }
+
     public class NotAnInterface
     {
         public void echo() { }
@@ -91,6 +96,10 @@ namespace Client.Tests
             object[] outputs = new object[3];
             proxy.echo(outputs, "x", true, 3.5, 4.0);
             Assert.Equal(new object[] { "x", true, 3.5 }, outputs);
+
+            TwoEchoes both = fixture.Proxy<TwoEchoes>();
+            Assert.Equal("own", both.echo("own"));
+            Assert.Equal(2.5, both.echo(2.5, 9.0));
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
 
@@ -24,8 +25,8 @@ namespace MathWorks.MATLAB.ProductionServer.Client.DynamicProxy
         }
 
         /// <summary>
-        /// isObjInterface tells that objType is the interface to implement; otherwise the
-        /// interfaces objType implements are used.
+        /// isObjInterface tells that objType is the interface to implement, with the interfaces
+        /// it inherits; otherwise the interfaces objType implements are used.
         /// </summary>
         public object Create(IProxyInvocationHandler handler, Type objType, bool isObjInterface)
         {
@@ -34,7 +35,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client.DynamicProxy
             {
                 if (!typeMap.TryGetValue(objType, out proxyType))
                 {
-                    proxyType = CreateType(objType, isObjInterface ? new Type[] { objType } : objType.GetInterfaces());
+                    proxyType = CreateType(objType, isObjInterface ? new Type[] { objType }.Concat(objType.GetInterfaces()).ToArray() : objType.GetInterfaces());
                     typeMap.Add(objType, proxyType);
                 }
             }
