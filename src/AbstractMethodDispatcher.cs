@@ -21,8 +21,8 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
 
             if (mInfo.HasVarargOut) {
                 if (parameters[mInfo.VarargOutIndex] != null) {
-                    object[] temp = (object[])parameters[mInfo.VarargOutIndex];
-                    numVarargout = temp.Length;
+                    object[] varargout = (object[])parameters[mInfo.VarargOutIndex];
+                    numVarargout = varargout.Length;
                 }
             }
             return numVarargout;

@@ -51,9 +51,8 @@ namespace MathWorks.MATLAB.ProductionServer.Client
 
         public T Invoke<T>(string functionName, params Object[] inputs)
         {
-            Type isOutType = typeof(T);
             IList<Type> targetTypes = new List<Type>();
-            targetTypes.Add(isOutType);
+            targetTypes.Add(typeof(T));
             // One output is requested, and the single element of the returned array is cast to T.
             Object[] result = (Object[])Invoke(functionName, 1, targetTypes, inputs);
             return (T)result[0];

@@ -24,8 +24,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     using Stream assemblyStream = execAssembly.GetManifestResourceStream(new AssemblyName(execAssembly.FullName).Name + "." + assemblyToBeLoaded.Name + ".dll");
                     byte[] rawAssembly = new byte[assemblyStream.Length];
                     assemblyStream.Read(rawAssembly, 0, rawAssembly.Length);
-                    Assembly googleLibs = Assembly.Load(rawAssembly);
-                    return googleLibs;
+                    return Assembly.Load(rawAssembly);
                 }
                 else
                 {

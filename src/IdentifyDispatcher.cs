@@ -82,8 +82,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
         private static double? GetReplaceInputNullWithAttribute(MethodInfo mInfo)
         {
             MWReplaceInputNullAttribute[] nullVals = (MWReplaceInputNullAttribute[])mInfo.GetCustomAttributes(typeof(MWReplaceInputNullAttribute), true);
-            int inpNullAttribLen = nullVals.Length;
-            switch (inpNullAttribLen)
+            switch (nullVals.Length)
             {
                 case 0:
                     return null;
@@ -100,17 +99,16 @@ namespace MathWorks.MATLAB.ProductionServer.Client
 
         private static double? GetReplaceOutputNaNWithAttribute(MethodInfo mInfo)
         {
-            MWReplaceOutputNaNAttribute[] nullVals = (MWReplaceOutputNaNAttribute[])mInfo.GetCustomAttributes(typeof(MWReplaceOutputNaNAttribute), true);
-            int inpNaNAttribLen = nullVals.Length;
-            switch (inpNaNAttribLen)
+            MWReplaceOutputNaNAttribute[] nanVals = (MWReplaceOutputNaNAttribute[])mInfo.GetCustomAttributes(typeof(MWReplaceOutputNaNAttribute), true);
+            switch (nanVals.Length)
             {
                 case 0:
                     // With no attribute the NaN replacement value is NaN itself, so output NaN is
                     // kept as is.
-                    return (double?)double.NaN;
+                    return double.NaN;
                 case 1:
                     // The null variant gives null and any other variant gives zero.
-                    return nullVals[0].GetType().Equals(typeof(MWReplaceOutputNaNWithNullAttribute)) ?
+                    return nanVals[0].GetType().Equals(typeof(MWReplaceOutputNaNWithNullAttribute)) ?
                             (double?)null :
                             (double?)0.0;
                 default:
@@ -121,8 +119,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
         private static Type GetFormatInputDateAttribute(MethodInfo mInfo)
         {
             MWFormatInputDateAttribute[] dateVals = (MWFormatInputDateAttribute[])mInfo.GetCustomAttributes(typeof(MWFormatInputDateAttribute), true);
-            int inpDateAttribLen = dateVals.Length;
-            switch (inpDateAttribLen)
+            switch (dateVals.Length)
             {
                 case 0:
                     // Input dates default to the double form unless the string variant is applied.
@@ -144,8 +141,8 @@ namespace MathWorks.MATLAB.ProductionServer.Client
 
         private static bool GetCoerceIfHomogeneousAttribute(MethodInfo mInfo)
         {
-            MWCoerceObjectToPrimitiveArrayIfHomogeneousAttribute[] coerseCheck = (MWCoerceObjectToPrimitiveArrayIfHomogeneousAttribute[])mInfo.GetCustomAttributes(typeof(MWCoerceObjectToPrimitiveArrayIfHomogeneousAttribute), true);
-            return coerseCheck.Length != 0;
+            MWCoerceObjectToPrimitiveArrayIfHomogeneousAttribute[] coerceCheck = (MWCoerceObjectToPrimitiveArrayIfHomogeneousAttribute[])mInfo.GetCustomAttributes(typeof(MWCoerceObjectToPrimitiveArrayIfHomogeneousAttribute), true);
+            return coerceCheck.Length != 0;
         }
 
         private static bool GetPreserveOutputVectorDimensionsAttribute(MethodInfo mInfo)

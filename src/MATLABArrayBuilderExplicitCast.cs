@@ -118,7 +118,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                 {
                     if (val == null)
                     {
-                        ext.AddElements((double)(convertNullToValue.Value));
+                        ext.AddElements(convertNullToValue.Value);
                     }
                     else
                     {
@@ -134,9 +134,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
         /// </summary>
         static void UpdateMATLABArrayBuilder_datetime_double(object val, Protodata.MATLAB_Array.Types.Double.Builder ext, Type dateFormat)
         {
-            Type val_type = val.GetType();
-
-            if (val_type == typeof(double))
+            if (val.GetType() == typeof(double))
             {
                 ext.AddElements((double)val);
                 return;
@@ -148,8 +146,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
             }
 
             // Dates are converted here only when the date format is not string.
-            double temp = ((DateTime)val).ToOADate() + MWInvocationHandlerUtils.nBias;
-            ext.AddElements(temp);
+            ext.AddElements(((DateTime)val).ToOADate() + MWInvocationHandlerUtils.nBias);
         }
         /// <summary>
         /// Each date becomes its own 1-by-N char array inside a cell, with N equal to that date's

@@ -36,7 +36,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
                 MATLABStackFrame sf = (MATLABStackFrame) obj;
                 // Two frames are equal only when file, name and line all match. Reference equality
                 // is only a shortcut for that check.
-                return this == obj ? true : (sf.File.Equals(this.file) && sf.Name.Equals(this.name) && sf.Line == this.line);
+                return this == obj || (sf.File.Equals(this.file) && sf.Name.Equals(this.name) && sf.Line == this.line);
             }
         }
 

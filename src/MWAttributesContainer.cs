@@ -321,8 +321,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
         private void AnalyzeCircularDependencyForInputs(Type parent, HashSet<Type> typesSet)
         {
             ICollection<Type> parentList = matlabStructCacheIn[parent].Keys;
-            int size = parentList.Count;
-            if (size == 0)
+            if (parentList.Count == 0)
             {
                 //Nothing to analyze
             }
@@ -370,8 +369,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
         private void AnalyzeCircularDependencyForOutputs(Type parent, HashSet<Type> typesSet)
         {
             ICollection<MWStructInfo> parentList = matlabStructCacheOut[parent].Keys;
-            int size = parentList.Count;
-            if (size == 0)
+            if (parentList.Count == 0)
             {
                 //Nothing to analyze
             }

@@ -31,11 +31,11 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
                 return false;
             }
 
-            MWStructInfo objTemp = (MWStructInfo)obj;
+            MWStructInfo other = (MWStructInfo)obj;
 
-            if (this.fieldNames.Count == objTemp.fieldNames.Count) {
+            if (this.fieldNames.Count == other.fieldNames.Count) {
                 for (int runner = 0; runner < this.fieldNames.Count; runner++) {
-                    if (!this.fieldNames[runner].Equals(objTemp.fieldNames[runner])) {
+                    if (!this.fieldNames[runner].Equals(other.fieldNames[runner])) {
                         return false;
                     }
                 }

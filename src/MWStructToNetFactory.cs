@@ -72,7 +72,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
                 string propName = structFieldNames[runner];
                 MemberInfo memInfo = netSetterDict[propName];
 
-                if (memInfo.MemberType.ToString().Equals("Field")) {
+                if (memInfo.MemberType == System.Reflection.MemberTypes.Field) {
                     ((FieldInfo)memInfo).SetValue(retVal, args[runner]);
                 } else {
                     ((PropertyInfo)memInfo).SetValue(retVal, args[runner], null);                    
@@ -112,8 +112,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
                 ctorArgs[runner] = args[structFieldNames.IndexOf(paramName)];
             }
                        
-            object retVal = netConstructor.Invoke(ctorArgs);
-            return retVal;
+            return netConstructor.Invoke(ctorArgs);
         }
     }
 

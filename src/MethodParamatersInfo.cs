@@ -97,8 +97,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
             // filled.
             if (!hasVoidInput)
             {
-                int numParam = parameters.Length;
-                int lastParamIndex = numParam - 1;
+                int lastParamIndex = parameters.Length - 1;
 
                 // A params array is only type checked and never analyzed, so it gets no input
                 // index and cannot be varargout.

@@ -16,10 +16,10 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
         /// </summary>
         public static T CreateProxy<T>(IProxyInvocationHandler handler) {
           
-            Type proxyClass = typeof(T);
-            string proxyClassName = proxyClass.Name + "Proxy";
+            Type interfaceType = typeof(T);
+            string proxyClassName = interfaceType.Name + "Proxy";
             
-            Assembly assembly = proxyClass.Assembly;
+            Assembly assembly = interfaceType.Assembly;
             CompilerParameters compilerParameters = new CompilerParameters();
             // The generated code refers to types in both this library and the interface's
             // assembly, so both must be referenced.
@@ -41,7 +41,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
             
             compilerParameters.GenerateInMemory = true;
 
-            string src = CreateProxyClassSource(proxyClass, proxyClassName);
+            string src = CreateProxyClassSource(interfaceType, proxyClassName);
         
             // The source is written out only when PROXY_CLASS_SRC_DIR names a folder that exists.
             // Otherwise nothing is written.
@@ -51,15 +51,14 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
             CompilerResults results = compiler.CompileAssemblyFromSource(compilerParameters, src);
 
             if (results.Errors.HasErrors) {
-                String errorString = "";
-                errorString = results.Errors.Count.ToString() + " Errors:";
+                String errorString = results.Errors.Count.ToString() + " Errors:";
                 for (int x = 0; x < results.Errors.Count; x++) {
                     errorString = errorString + "\r\nLine: "
                                 + results.Errors[x].Line.ToString() + " - "
                                 + results.Errors[x].ErrorText;
                 }
                 throw new System.ApplicationException("Failed to compile the proxy implementation of interface, " + 
-                    CorrectInterfaceName(proxyClass.FullName) + 
+                    CorrectInterfaceName(interfaceType.FullName) + 
                     " , with following error : " + "\n" + errorString);
             }
 
@@ -94,11 +93,11 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
 
         private static void WriteToDisk(string srcCode, string fileName)
         {
-          string val = Environment.GetEnvironmentVariable("PROXY_CLASS_SRC_DIR");
+          string srcDir = Environment.GetEnvironmentVariable("PROXY_CLASS_SRC_DIR");
 
-          if(val != null && Directory.Exists(val))
+          if(srcDir != null && Directory.Exists(srcDir))
           {
-            File.WriteAllText(Path.Combine(val,fileName),srcCode);
+            File.WriteAllText(Path.Combine(srcDir,fileName),srcCode);
           }
         }
 
@@ -224,7 +223,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
         }
 
         private static string GetMethodSignature(MethodInfo mInfo) {
-            StringBuilder methodInfo = new StringBuilder();
+            StringBuilder signature = new StringBuilder();
             // Full names are used so that types from other namespaces compile without extra using
             // directives.
             string returnType=GetTypeName(mInfo.ReturnType);
@@ -233,41 +232,40 @@ namespace MathWorks.MATLAB.ProductionServer.Client {
               returnType="void";
             }
 
-            methodInfo.Append("public " + returnType + " " + 
+            signature.Append("public " + returnType + " " + 
                 mInfo.Name + "(");
 
             ParameterInfo[] parameters = mInfo.GetParameters();
 
             for (int runner = 0; runner < parameters.Length; runner++) {                
                 ParameterInfo paramInfo = parameters[runner];                
-                methodInfo.Append(GetParameterAttributeString(paramInfo));                
-                methodInfo.Append(" ");
+                signature.Append(GetParameterAttributeString(paramInfo));                
+                signature.Append(" ");
 
                 // for ref/out parameters we need to pick the inner type
                 // i.e for "ref object paramName", the actual type is object, whereas the
                 // outer one is reference
                 if (paramInfo.ParameterType.IsByRef) {
-                    methodInfo.Append(GetTypeName(paramInfo.ParameterType.GetElementType()));
+                    signature.Append(GetTypeName(paramInfo.ParameterType.GetElementType()));
                 } else {
-                    methodInfo.Append(GetTypeName(paramInfo.ParameterType));
+                    signature.Append(GetTypeName(paramInfo.ParameterType));
                 }
 
-                methodInfo.Append(" ");
-                methodInfo.Append(paramInfo.Name);
+                signature.Append(" ");
+                signature.Append(paramInfo.Name);
 
                 if (runner < parameters.Length - 1) {
-                    methodInfo.Append(",");
+                    signature.Append(",");
                 }
 
             }
 
-            methodInfo.Append(")");
-            return methodInfo.ToString();
+            signature.Append(")");
+            return signature.ToString();
         }
 
         private static string GetParameterAttributeString(ParameterInfo pInfo) {
             string attrStr = "";
-            ParameterAttributes attrs = pInfo.Attributes;            
 
             // The params check comes before the by-ref check; a params array is never by-ref.
             if (Attribute.IsDefined(pInfo, typeof(ParamArrayAttribute))) {

@@ -127,7 +127,7 @@ namespace MathWorks {
                         // varint byte, plus the varint length of dataSize. With dataSize 13 it
                         // adds 1 + 1, so the field takes 15 bytes in all. An empty list adds
                         // nothing, matching WriteTo, which then writes no tag at all.
-                        size += 1 + Google.ProtocolBuffers.CodedOutputStream.ComputeInt32SizeNoTag((int) dataSize);
+                        size += 1 + Google.ProtocolBuffers.CodedOutputStream.ComputeInt32SizeNoTag(dataSize);
                       }
                       elementsMemoizedSerializedSize = dataSize;
                     }
@@ -138,7 +138,7 @@ namespace MathWorks {
                       }
                       size += dataSize;
                       if (imagElements_.Count != 0) {
-                        size += 1 + Google.ProtocolBuffers.CodedOutputStream.ComputeInt32SizeNoTag((int) dataSize);
+                        size += 1 + Google.ProtocolBuffers.CodedOutputStream.ComputeInt32SizeNoTag(dataSize);
                       }
                       imagElementsMemoizedSerializedSize = dataSize;
                     }

@@ -54,11 +54,11 @@ namespace MathWorks.MATLAB.ProductionServer.Client.REST
             // A fresh dictionary each call, so callers may modify it without affecting later
             // calls.
             var mwRequests = new Dictionary<string, MATLABRequest>();
-            foreach (MATLAB_Request_Notification.Types.UpdateInfo converted in _matlabRequestNotification.UpdatedList)
+            foreach (MATLAB_Request_Notification.Types.UpdateInfo update in _matlabRequestNotification.UpdatedList)
             {
                 // Add throws ArgumentException if two updates share a URL; the state number is
                 // cast without a range check.
-                mwRequests.Add(converted.Url, new MATLABRequest(converted.Info.LastModified, (MATLABRequestState) converted.Info.State));
+                mwRequests.Add(update.Url, new MATLABRequest(update.Info.LastModified, (MATLABRequestState) update.Info.State));
             }
             return mwRequests;
         }

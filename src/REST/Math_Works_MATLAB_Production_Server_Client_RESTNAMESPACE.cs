@@ -46,7 +46,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client.REST {
 	    response._targetType = matlabParams.TargetType;
             // Only more than one output makes Result return the whole array; otherwise it returns
             // the first converted element.
-            response._hasNargout = response._nargout > 1 ? true : false;
+            response._hasNargout = response._nargout > 1;
 
             // Parsing happens here, so stream and format errors surface from Create rather than
             // from Result.
@@ -64,7 +64,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client.REST {
                 return default(T);
             }
             else {
-                return this._hasNargout == true ? (T) Convert.ChangeType(respValue, typeof(object[])) : (T) respValue[0];
+                return this._hasNargout ? (T) Convert.ChangeType(respValue, typeof(object[])) : (T) respValue[0];
             }
         }       
     }
@@ -100,7 +100,6 @@ namespace MathWorks.MATLAB.ProductionServer.Client.DynamicProxy
         /// returns, and an index past the end gives null.
         /// </summary>
         public static System.Reflection.MethodInfo GetMethod(string name,int i){
-            System.Reflection.MethodInfo value = null;
             System.Type type = null;
 
             lock (typeMap.SyncRoot){
@@ -108,8 +107,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client.DynamicProxy
             }
             System.Reflection.MethodInfo[] methodInfos = type.GetMethods();
             if(i < methodInfos.Length){
-                value = methodInfos[i];
-                return value;
+                return methodInfos[i];
             }
             return null;
         }
