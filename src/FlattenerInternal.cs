@@ -86,7 +86,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     dstArr += start;
 
                     // only one dim left, do a copy
-                    bool* ptr = *(bool**)srcArrPtr;
+                    bool* ptr = *srcArrPtr;
 
                     for (int i = 0; i < size; ++i)
                     {
@@ -175,7 +175,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     dstArr += start;
 
                     // only one dim left, do a copy
-                    System.Byte* ptr = *(System.Byte**)srcArrPtr;
+                    System.Byte* ptr = *srcArrPtr;
 
                     for (int i = 0; i < size; ++i)
                     {
@@ -255,7 +255,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     dstArr += start;
 
                     // only one dim left, do a copy
-                    double* ptr = *(double**)srcArrPtr;
+                    double* ptr = *srcArrPtr;
 
                     for (int i = 0; i < size; ++i)
                     {
@@ -334,7 +334,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     dstArr += start;
 
                     // only one dim left, do a copy
-                    System.UInt16* ptr = *(System.UInt16**)srcArrPtr;
+                    System.UInt16* ptr = *srcArrPtr;
 
                     for (int i = 0; i < size; ++i)
                     {
@@ -413,7 +413,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     dstArr += start;
 
                     // only one dim left, do a copy
-                    System.UInt32* ptr = *(System.UInt32**)srcArrPtr;
+                    System.UInt32* ptr = *srcArrPtr;
 
                     for (int i = 0; i < size; ++i)
                     {
@@ -492,7 +492,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     dstArr += start;
 
                     // only one dim left, do a copy
-                    float* ptr = *(float**)srcArrPtr;
+                    float* ptr = *srcArrPtr;
 
                     for (int i = 0; i < size; ++i)
                     {
@@ -571,7 +571,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     dstArr += start;
 
                     // only one dim left, do a copy
-                    int* ptr = *(int**)srcArrPtr;
+                    int* ptr = *srcArrPtr;
 
                     for (int i = 0; i < size; ++i)
                     {
@@ -650,7 +650,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     dstArr += start;
 
                     // only one dim left, do a copy
-                    long* ptr = *(long**)srcArrPtr;
+                    long* ptr = *srcArrPtr;
 
                     for (int i = 0; i < size; ++i)
                     {
@@ -729,7 +729,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     dstArr += start;
 
                     // only one dim left, do a copy
-                    System.UInt64* ptr = *(System.UInt64**)srcArrPtr;
+                    System.UInt64* ptr = *srcArrPtr;
 
                     for (int i = 0; i < size; ++i)
                     {
@@ -808,7 +808,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     dstArr += start;
 
                     // only one dim left, do a copy
-                    char* ptr = *(char**)srcArrPtr;
+                    char* ptr = *srcArrPtr;
 
                     for (int i = 0; i < size; ++i)
                     {
@@ -887,7 +887,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     dstArr += start;
 
                     // only one dim left, do a copy
-                    System.SByte* ptr = *(System.SByte**)srcArrPtr;
+                    System.SByte* ptr = *srcArrPtr;
 
                     for (int i = 0; i < size; ++i)
                     {
@@ -966,7 +966,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                     dstArr += start;
 
                     // only one dim left, do a copy
-                    short* ptr = *(short**)srcArrPtr;
+                    short* ptr = *srcArrPtr;
 
                     for (int i = 0; i < size; ++i)
                     {

@@ -461,7 +461,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
         /// <summary>
         /// Mirrors the ConvertOutputToDateTime rule.
         /// </summary>
-        public bool CovertOutputToDateTime
+        public bool ConvertOutputToDateTime
         {
             get
             {

@@ -707,7 +707,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
                 double_.ElementsList.CopyTo(arr, 0);
                 Type targetTypeScalar = targetType.IsArray ? targetType.GetElementType() : targetType;
                 //For Varagin, if converttodatetime is on
-                bool convToDateTime = mwAttributesContainer.CovertOutputToDateTime && targetTypeScalar == typeof(Object);
+                bool convToDateTime = mwAttributesContainer.ConvertOutputToDateTime && targetTypeScalar == typeof(Object);
                 targetTypeScalar = convToDateTime ? typeof(DateTime) : targetTypeScalar;
 
                 // With no NaN replacement configured and an object target, each NaN becomes null
@@ -834,7 +834,6 @@ namespace MathWorks.MATLAB.ProductionServer.Client
         /// </summary>
         private int[] GetDimsArrayAfterCoercion(MATLAB_Array mlArray, Type targetType)
         {
-            String protoType = mlArray.Type.ToString().ToLower();
             Type targetTypeScalar = targetType.IsArray ? targetType.GetElementType() : targetType;
             IList<ulong> dimsList = new List<ulong>(mlArray.DimensionList);
             int numDims = targetType.IsArray ? targetType.GetArrayRank() : 0;
@@ -930,7 +929,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
         {
             Type targetTypeScalar = targetType.IsArray ? targetType.GetElementType() : targetType;
             
-            if (!IsTargetTypeAssigneableFromMATLABType(targetTypeScalar, mlArray.Type))
+            if (!IsTargetTypeAssignableFromMATLABType(targetTypeScalar, mlArray.Type))
             {
                 throw new ArgumentException("Data type of output from MATLAB : "
                     + mlArray.Type.ToString().ToLower() + ", is unassignable to data of type : " + targetTypeScalar.ToString());
@@ -941,7 +940,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
             }
         }
 
-        private static bool IsTargetTypeAssigneableFromMATLABType(Type targetTypeScalar, MATLAB_Array.Types.MWType mwType)
+        private static bool IsTargetTypeAssignableFromMATLABType(Type targetTypeScalar, MATLAB_Array.Types.MWType mwType)
         {
             // The ContainsKey guard is needed because some MATLAB types have no scalar-coercion
             // entry.
