@@ -128,7 +128,7 @@ namespace MathWorks.MATLAB.ProductionServer.Client
 
     #endregion
 
-    #region expermaintel feature attributes
+    #region experimental feature attributes
 
     [AttributeUsage(AttributeTargets.Method, AllowMultiple = false)]
     public class MWConvertOutputToDateTimeAttribute : Attribute
